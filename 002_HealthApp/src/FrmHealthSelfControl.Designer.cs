@@ -1,0 +1,6 @@
+namespace HealthApp
+{
+    partial class FrmHealthSelfControl
+    {
+    }
+}
