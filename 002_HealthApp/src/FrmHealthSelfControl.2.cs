@@ -15,38 +15,6 @@ namespace HealthApp
 {
     public partial class FrmHealthSelfControl : RadForm
     {
-        private RadGridView DgvSelfControl;
-        private RadTextBox txtTrackingCode;
-        private RadTextBox txtFullName;
-
-        private RadTextBox txtTradeUnionName;
-        private StiReport RptHealthSelfControl;
-        private RadTextBox txtMobile;
-        private RadTextBox txtNationalCode;
-        private RadTextBox txtTypeTradeUnion;
-
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv mskEndDate;
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv mskStartDate;
-        private RadTextBox txtPhone;
-        private RadTextBox txtAddress;
-        private RadTextBox txtDescription;
-        private RadTextBox txtCode;
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv mskDateThree;
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv mskDateOne;
-        private RadDropDownList cmbNumberInstallments;
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv mskDateFour;
-        private DevComponents.DotNetBar.Controls.MaskedTextBoxAdv mskDateTwo;
-        private RadTextBox txtFunctionalName;
-        private RadDropDownList cmbStatus;
-        private RadDropDownList cmbNumberInstallmentsPaid;
-        private ErrorProvider ep;
-
-        private StiReport RptHealthSelfControlDetail;
-        private StiReport RptHealthSelfControlDetailPerson;
-
-        private SqlConnection con;
-        private SqlCommand cmd;
-        private StiReport stiReport;
 
         /// <summary>
         /// Returns true when at least one required field is missing, so callers proceed only on

@@ -3,12 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using System.Data.SqlClient;
-using Gp20AppCode.Reportpath;
-using Gp20AppCode.PrintReport;
 using Gp20AppCode.TextBoxSetting;
-using Gp20AppCode.ConvertCharacters;
 using Gp20AppCode.DateTimes;
-using Gp20AppCode.Security;
 using Gp20AppCode.Language;
 
 namespace HealthApp

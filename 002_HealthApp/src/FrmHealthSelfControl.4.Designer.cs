@@ -640,31 +640,5 @@ namespace HealthApp
 
         #endregion
 
-        public Stimulsoft.Report.Web.StiWebViewer RptHealthSelfControl;
-        public Telerik.WinControls.UI.RadGridView DgvSelfControl;
-        private Telerik.WinControls.UI.CommandBarStripElement commandBarStripElement2;
-        private Telerik.WinControls.UI.CommandBarButton BtnAdd;
-        private Telerik.WinControls.UI.CommandBarButton BtnEdit;
-        private Telerik.WinControls.UI.CommandBarButton BtnDelete;
-        private Telerik.WinControls.UI.CommandBarButton BtnClear;
-        private Telerik.WinControls.UI.CommandBarButton BtnShow;
-        private Telerik.WinControls.UI.CommandBarButton BtnPrint;
-        private Telerik.WinControls.UI.CommandBarButton BtnSearch;
-        private Telerik.WinControls.UI.CommandBarDropDownList cmbSearch;
-        private Telerik.WinControls.UI.CommandBarTextBox txtSearch;
-        private Telerik.WinControls.UI.CommandBarSeparator commandBarSeparator1;
-        private Telerik.WinControls.UI.CommandBarButton BtnSearchList;
-        private Telerik.WinControls.UI.CommandBarSeparator commandBarSeparator4;
-        private Telerik.WinControls.UI.CommandBarButton BtnStatussSearch;
-        private Telerik.WinControls.UI.CommandBarSeparator commandBarSeparator2;
-        private Telerik.WinControls.UI.CommandBarButton BtnWordExport;
-        private Telerik.WinControls.UI.CommandBarButton BtnExcelExport;
-        private Telerik.WinControls.UI.CommandBarButton BtnPdfExport;
-        private Telerik.WinControls.UI.CommandBarSeparator commandBarSeparator3;
-        private Telerik.WinControls.UI.CommandBarButton BtnImportExcel;
-        private Telerik.WinControls.UI.CommandBarButton BtnPrintDetail;
-        private Telerik.WinControls.UI.CommandBarButton BtnSinglePerson;
-        private Telerik.WinControls.UI.CommandBarDropDownList CmbListSearch;
-        private Telerik.WinControls.UI.CommandBarDropDownList CmbStatussSerach;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using VelteLio.DateTimes;
+using Gp20AppCode.DateTimes;
 
 namespace HealthApp
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Gp20AppCode;
 using DevComponents.DotNetBar.Controls;
 using System.Data.SqlClient;
 using Telerik.WinControls.UI;

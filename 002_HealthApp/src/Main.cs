@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Gp20AppCode.Algorithm;
 using Gp20AppCode.License;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -198,7 +197,7 @@ namespace HealthApp
         SqlCommand cmd = new SqlCommand();
         SqlDataAdapter adp = new SqlDataAdapter();
 
-        AlgorithmAES aes = new AlgorithmAES();
+        AESAlgorithm aes = new AESAlgorithm();
         public bool Result = false;
         /// <summary>
         /// Field initializers run before the constructor body, so both IDs are read once per Main
