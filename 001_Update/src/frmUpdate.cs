@@ -18,6 +18,7 @@ using System.IO.Compression;
 using System.Xml;
 using System.Net;
 using System.Net.NetworkInformation;
+using HealthApp;
 
 namespace Update
 {

@@ -531,5 +531,11 @@ namespace HealthApp
         {
             CountAll();
         }
+
+        private void FrmStatistics_Load(object sender, EventArgs e)
+        {
+            DateTimeNow();
+            CountAll();
+        }
     }
 }

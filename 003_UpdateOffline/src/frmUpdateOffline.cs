@@ -13,6 +13,7 @@ using DevComponents.DotNetBar.Controls;
 using Telerik.WinControls.UI;
 using Microsoft.Win32;
 using Telerik.WinControls.Themes;
+using HealthApp;
 
 namespace UpdateOffline
 {
