@@ -51,6 +51,7 @@ namespace HealthApp
             this.txtAbout.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtAbout.Size = new System.Drawing.Size(500, 260);
             this.txtAbout.TabIndex = 1;
+            this.txtAbout.TabStop = false;
             this.txtAbout.Text = "نرم افزار خود اظهاری و خودکنترلی بهداشتی ( HealthApp )\r\n\r\nبرنامه نویس و طراح: مهندس جان دو\r\nزبان برنامه نویسی: سی شارپ دات نت\r\n";
             // 
             // FrmAbout

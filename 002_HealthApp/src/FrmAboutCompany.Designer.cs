@@ -51,6 +51,7 @@ namespace HealthApp
             this.txtAboutCompany.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtAboutCompany.Size = new System.Drawing.Size(500, 260);
             this.txtAboutCompany.TabIndex = 1;
+            this.txtAboutCompany.TabStop = false;
             this.txtAboutCompany.Text = "کاری از شرکت نمونه افزار ( EVNOZA )\r\n\r\nنرم افزار خود اظهاری و خودکنترلی بهداشتی ( HealthApp )\r\n";
             // 
             // FrmAboutCompany

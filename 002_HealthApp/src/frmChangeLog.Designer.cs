@@ -51,6 +51,7 @@ namespace HealthApp
             this.txtChangeLog.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtChangeLog.Size = new System.Drawing.Size(600, 410);
             this.txtChangeLog.TabIndex = 1;
+            this.txtChangeLog.TabStop = false;
             // 
             // frmChangeLog
             // 

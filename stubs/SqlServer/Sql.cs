@@ -329,7 +329,7 @@ namespace SqlServerStandIn
                 return true;
             }
             if (head.Is("EXEC") || head.Is("EXECUTE")) { Execute(s, st, vars, w, doneToken); return true; }
-            if (head.Is("BACKUP") || head.Is("RESTORE")) { BackupRestore(s, w, doneToken); return true; }
+            if (head.Is("BACKUP") || head.Is("RESTORE")) { BackupRestore(s, vars, w, doneToken); return true; }
             if (head.Is("IF") || head.Is("WHILE") || head.Is("ELSE"))
                 throw new SqlError(50000, "The SQL Server stand-in does not run " + head.S.ToUpperInvariant() + " blocks.");
             if (head.Is("DROP") && s.Count > 1 && (s[1].Is("PROC") || s[1].Is("PROCEDURE")))
@@ -438,10 +438,12 @@ namespace SqlServerStandIn
             return parts[parts.Length - 1].Trim().Trim('[', ']', '"');
         }
 
-        void BackupRestore(List<Tok> s, TdsWriter w, byte doneToken)
+        void BackupRestore(List<Tok> s, Dictionary<string, object> vars, TdsWriter w, byte doneToken)
         {
             int disk = s.FindIndex(t => t.Is("DISK"));
-            var file = disk >= 0 ? s.Skip(disk).FirstOrDefault(t => t.T == 's') : null;
+            var file = disk >= 0 ? s.Skip(disk).FirstOrDefault(t => t.T == 's' || t.T == 'v') : null;
+            object value;
+            if (file != null && file.T == 'v' && vars.TryGetValue(file.S, out value)) file = new Tok { T = 's', S = Convert.ToString(value) };
             if (file == null) throw new SqlError(3201, "BACKUP and RESTORE need DISK = 'file'.");
             string target = file.S;
             if (target.Contains('\\') && !File.Exists(target) && Path.DirectorySeparatorChar == '/') target = target.Replace('\\', '/');
