@@ -443,7 +443,7 @@ namespace SqlServerStandIn
             int disk = s.FindIndex(t => t.Is("DISK"));
             var file = disk >= 0 ? s.Skip(disk).FirstOrDefault(t => t.T == 's' || t.T == 'v') : null;
             object value;
-            if (file != null && file.T == 'v' && vars.TryGetValue(file.S, out value)) file = new Tok { T = 's', S = Convert.ToString(value) };
+            if (file != null && file.T == 'v' && vars.TryGetValue(file.S, out value)) file = new Tok { T = 's', S = System.Convert.ToString(value) };
             if (file == null) throw new SqlError(3201, "BACKUP and RESTORE need DISK = 'file'.");
             string target = file.S;
             if (target.Contains('\\') && !File.Exists(target) && Path.DirectorySeparatorChar == '/') target = target.Replace('\\', '/');
