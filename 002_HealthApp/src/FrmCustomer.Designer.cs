@@ -1172,6 +1172,7 @@ namespace HealthApp
             this.Text = "اطلاعات متصدیان";
             this.ThemeName = "Windows8";
             this.Load += new System.EventHandler(this.FrmCustomer_Load);
+            this.Shown += new System.EventHandler(this.FrmCustomer_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmCustomer_KeyDown);
             this.panelEx1.ResumeLayout(false);
             this.gp_amar.ResumeLayout(false);

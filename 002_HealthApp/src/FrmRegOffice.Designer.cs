@@ -236,6 +236,7 @@ namespace HealthApp
             this.txtid.TabIndex = 0;
             this.txtid.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtid.ThemeName = "ControlDefault";
+            this.txtid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtid_KeyPress);
             // 
             // txtFunctionalName
             // 
@@ -635,6 +636,7 @@ namespace HealthApp
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ثبت مراکز کاربردی";
             this.ThemeName = "Windows8";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmRegOffice_FormClosing);
             this.Load += new System.EventHandler(this.FrmRegOffice_Load);
             this.Shown += new System.EventHandler(this.FrmRegOffice_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmRegOffice_KeyDown);

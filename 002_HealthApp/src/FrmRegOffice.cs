@@ -212,7 +212,7 @@ namespace HealthApp
                 for (int i = 0; i <= DgvRegOffice.Rows.Count - 1; i++)
                 {
                     if (Convert.ToBoolean(DgvRegOffice.Rows[i].Cells["Col1"].Value) == true)
-                        id = id + DgvRegOffice.Rows[i].Cells[3].Value?.ToString() + ",";
+                        id = id + DgvRegOffice.Rows[i].Cells[1].Value?.ToString() + ",";
                 }
                 if (id.Length > 0)
                     id = id.Remove(id.Length - 1, 1);
