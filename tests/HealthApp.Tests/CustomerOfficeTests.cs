@@ -164,8 +164,7 @@ namespace HealthApp.Tests
                 Func<string> left = () => string.Join(",", Query("select NationalCode from Customer where NationalCode in (@p0, @p1, @p2) order by NationalCode", one, two, kept).Rows.Cast<DataRow>().Select(r => r[0]));
                 Tick(f, 3, one);
                 Tick(f, 3, two);
-                // Mono's Yes/No box gives its No button DialogResult.Cancel (and Yes none), so Cancel picks No.
-                Ui.Run(() => Ui.Call(f, "BtnDelete_Click"), DialogResult.Cancel);
+                Ui.Run(() => Ui.Call(f, "BtnDelete_Click"), DialogResult.No);
                 Assert.Equal(one + "," + two + "," + kept, left());
 
                 Tick(f, 3, one);

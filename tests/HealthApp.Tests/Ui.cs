@@ -30,7 +30,8 @@ namespace HealthApp.Tests
                     {
                         var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         seen.Add(f.Text + "|" + text?.GetValue(f));
-                        (buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons.First()).PerformClick();
+                        // Mono's Yes/No box gives No the DialogResult Cancel and Yes none: match the caption first.
+                        (buttons.FirstOrDefault(b => b.Text == answer.ToString()) ?? buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons.First()).PerformClick();
                     }
                     else if (f.GetType().Name == "DialogForm" && file != null)
                     {
