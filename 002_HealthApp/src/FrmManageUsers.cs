@@ -61,13 +61,14 @@ namespace HealthApp
             cmd.Parameters.AddWithValue("@UserNames", t);
             con.Open();
             SqlDataReader dr = cmd.ExecuteReader();
+            string user = null;
             if (dr.Read())
             {
-                string user = dr["UserNames"].ToString();
+                user = dr["UserNames"].ToString();
             }
             dr.Close();
             con.Close();
-            return true;
+            return string.Equals(user, DgvManageUsers.CurrentRow.Cells[1].Value.ToString(), StringComparison.OrdinalIgnoreCase);
         }
 
 
@@ -140,7 +141,7 @@ namespace HealthApp
         {
             cmd = new SqlCommand("EditUsers", con);
             cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.AddWithValue("@id", 1);
+            cmd.Parameters.AddWithValue("@id", DgvManageUsers.CurrentRow.Cells[0].Value);
             cmd.Parameters.AddWithValue("@UserNames", txtUserNames.Text);
             cmd.Parameters.AddWithValue("@Passwords", aes.EncryptText(txtPassword.Text, key, _iv));
             cmd.Parameters.AddWithValue("@NationalCode", txtNationalCode.Text);
