@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.Data;
 using System.Drawing;
@@ -236,7 +237,7 @@ namespace Update
             {
                 if (Path.GetExtension(f) == ".sql")
                 {
-                    using (var conn = new SqlConnection("Data Source =" + _instance + ";Integrated Security = True"))
+                    using (var conn = new SqlConnection(ConfigurationManager.ConnectionStrings["HealthMiniDB"].ConnectionString))
                     {
                         DataTable table = new DataTable();
 
@@ -307,7 +308,7 @@ namespace Update
 
             AESAlgorithm _updateInfo = new AESAlgorithm();
             var conn2 = new SqlConnection();
-            conn2.ConnectionString = @"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\DataBase\HealthMiniDB.mdf;Integrated Security=True";
+            conn2.ConnectionString = ConfigurationManager.ConnectionStrings["HealthMiniDB"].ConnectionString;
             var sqlInfoUpdate = new SqlCommand();
             sqlInfoUpdate.Connection = conn2;
             sqlInfoUpdate.CommandText = "update SubscriptionSetting set CountUpdate=@CountUpdate where Id=@Id";
@@ -411,7 +412,7 @@ namespace Update
 
         private void frmUpdate_Load(object sender, EventArgs e)
         {
-            CheckSubscription("https://dl.evnoza.example/Update/HealthApp/Update.xml", "https://dl.evnoza.example/Update/HealthApp/ChangeLog.xml", "HealthApp");
+            CheckSubscription(ConfigurationManager.AppSettings["updateVersionPath"] ?? "https://dl.evnoza.example/Update/HealthApp/Update.xml", ConfigurationManager.AppSettings["ChangeLogPath"] ?? "https://dl.evnoza.example/Update/HealthApp/ChangeLog.xml", "HealthApp");
         }
 
         private void CheckSubscription(string updateVersionPath, string ChangeLogPath, string applicationName)
@@ -445,7 +446,7 @@ namespace Update
                         }
                     }
                     SqlConnection conn2 = new SqlConnection();
-                    conn2.ConnectionString = @"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\DataBase\HealthMiniDB.mdf;Integrated Security=True";
+                    conn2.ConnectionString = ConfigurationManager.ConnectionStrings["HealthMiniDB"].ConnectionString;
                     SqlCommand cmd = new SqlCommand();
                     cmd.Connection = conn2;
 
@@ -479,7 +480,7 @@ namespace Update
         }
         private void BtnUpdate_Click(object sender, EventArgs e)
         {
-            UpdateApplication("HealthApp", ".\\SQLEXPRESS", "HealthMiniDB", Application.StartupPath + "\\HealthMiniDB.mdf", "https://dl.evnoza.example/Update/HealthApp/Update.xml", "https://dl.evnoza.example/Update/HealthApp/App/", "https://dl.evnoza.example/Update/HealthApp/Files/","EVNOZA");
+            UpdateApplication("HealthApp", ".\\SQLEXPRESS", "HealthMiniDB", Application.StartupPath + "\\HealthMiniDB.mdf", ConfigurationManager.AppSettings["updateVersionPath"] ?? "https://dl.evnoza.example/Update/HealthApp/Update.xml", ConfigurationManager.AppSettings["appUpdateFilePath"] ?? "https://dl.evnoza.example/Update/HealthApp/App/", ConfigurationManager.AppSettings["filesUpdateFilePath"] ?? "https://dl.evnoza.example/Update/HealthApp/Files/","EVNOZA");
 
 
         }

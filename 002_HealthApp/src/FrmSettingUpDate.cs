@@ -1,6 +1,7 @@
 using Microsoft.Win32;
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
@@ -68,7 +69,7 @@ namespace HealthApp
             connectionKey = Registry.CurrentUser.CreateSubKey("software\\" + companyName);
             #region ConnectionBank
             connection = new System.Data.SqlClient.SqlConnection();
-            connection.ConnectionString = @"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\DataBase\HealthMiniDB.mdf;Integrated Security=True";
+            connection.ConnectionString = ClassFolder.Connection.con;
             SqlCommand command = new SqlCommand();
             command.Connection = connection;
             command.CommandText = "select * from UpdateSetting where Id=@Id ";
@@ -393,7 +394,7 @@ namespace HealthApp
         {
             #region ConnectionBank
             connection = new System.Data.SqlClient.SqlConnection();
-            connection.ConnectionString = @"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\DataBase\HealthMiniDB.mdf;Integrated Security=True";
+            connection.ConnectionString = ClassFolder.Connection.con;
             SqlCommand command = new SqlCommand();
             command.Connection = connection;
             command.CommandText = "select * from UpdateSetting where Id=@Id ";
@@ -550,12 +551,12 @@ namespace HealthApp
         private void BtnCheckNewVersion_Click(object sender, EventArgs e)
         {
             // Runs the full scheduled check using the fixed update URLs.
-            CheckNewVersion("HealthApp", "https://updates.example/Update/HealthApp/Update.xml", "https://updates.example/Update/HealthApp/ChangeLog.xml", "EVNOZA");
+            CheckNewVersion("HealthApp", ConfigurationManager.AppSettings["updateVersionPath"] ?? "https://updates.example/Update/HealthApp/Update.xml", ConfigurationManager.AppSettings["ChangeLogPath"] ?? "https://updates.example/Update/HealthApp/ChangeLog.xml", "EVNOZA");
         }
 
         private void BtnCheck_Click(object sender, EventArgs e)
         {
-            CheckOnlyNewVersion("HealthApp", "https://updates.example/Update/HealthApp/Update.xml", "https://updates.example/Update/HealthApp/ChangeLog.xml", "EVNOZA");
+            CheckOnlyNewVersion("HealthApp", ConfigurationManager.AppSettings["updateVersionPath"] ?? "https://updates.example/Update/HealthApp/Update.xml", ConfigurationManager.AppSettings["ChangeLogPath"] ?? "https://updates.example/Update/HealthApp/ChangeLog.xml", "EVNOZA");
         }
         private void BtnSave_Click(object sender, EventArgs e)
         {

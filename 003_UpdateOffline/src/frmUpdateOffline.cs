@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -88,7 +89,7 @@ namespace UpdateOffline
             {
                 if (Path.GetExtension(file) == ".sql")
                 {
-                    SqlConnection cn = new SqlConnection("Data Source =" + _instance + ";Integrated Security = True");
+                    SqlConnection cn = new SqlConnection(ConfigurationManager.ConnectionStrings["HealthMiniDB"].ConnectionString);
                     DataTable dtDb = new DataTable();
                     SqlDataAdapter adpDb = new SqlDataAdapter("select name from sys.databases", cn);
                     adpDb.Fill(dtDb);
@@ -147,12 +148,12 @@ namespace UpdateOffline
             }
             AESAlgorithm _aes = new AESAlgorithm();
             SqlConnection snSub = new SqlConnection();
-            snSub.ConnectionString = @"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\DataBase\HealthMiniDB.mdf;Integrated Security=True";
+            snSub.ConnectionString = ConfigurationManager.ConnectionStrings["HealthMiniDB"].ConnectionString;
             SqlCommand cmdSub = new SqlCommand();
             cmdSub.Connection = snSub;
             cmdSub.CommandText = "update SubscriptionSetting set CountUpdate=@CountUpdate where Id=@Id";
             cmdSub.Parameters.AddWithValue("@Id", "1");
-            cmdSub.Parameters.AddWithValue("@CountUpdate", _aes.EncryptText(_finalCountForSave.ToString(), "ENCRYPTION_PASSWORD_PLACEHOLDER", "ENCRYPTION_SALT_PLACEHOLDER"));
+            cmdSub.Parameters.AddWithValue("@CountUpdate", _aes.EncryptText(_finalCountForSave.ToString(), "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER"));
             snSub.Open();
             cmdSub.ExecuteNonQuery();
             snSub.Close();
@@ -327,7 +328,7 @@ namespace UpdateOffline
         {
             if (CheckInternetConnection())
             {
-                CheckSubscription("https://dl.softvendor.example/Update/HealthApp/Update.xml", "https://dl.softvendor.example/Update/HealthApp/ChangeLog.xml", "HealthApp");
+                CheckSubscription(ConfigurationManager.AppSettings["updateVersionPath"] ?? "https://dl.softvendor.example/Update/HealthApp/Update.xml", ConfigurationManager.AppSettings["ChangeLogPath"] ?? "https://dl.softvendor.example/Update/HealthApp/ChangeLog.xml", "HealthApp");
             }
             else
                 MessageBox.Show("جهت دریافت اطلاعات به اینترنت وصل شوید");
@@ -336,7 +337,7 @@ namespace UpdateOffline
         private void CheckSubscription(string updateVersionPath, string ChangeLogPath, string applicationName)
         {
             SqlConnection snSub = new SqlConnection();
-            snSub.ConnectionString = @"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\DataBase\HealthMiniDB.mdf;Integrated Security=True";
+            snSub.ConnectionString = ConfigurationManager.ConnectionStrings["HealthMiniDB"].ConnectionString;
             SqlCommand cmdSub = new SqlCommand();
             cmdSub.Connection = snSub;
             cmdSub.CommandText = "select * from SubscriptionSetting where Id=@Id ";
@@ -348,9 +349,9 @@ namespace UpdateOffline
                 if (!String.IsNullOrEmpty(rdSub["Type"].ToString()))
                 {
                     AESAlgorithm _aes = new AESAlgorithm();
-                    int type = int.Parse(_aes.DecryptText(rdSub["Type"].ToString(), "ENCRYPTION_PASSWORD_PLACEHOLDER", "ENCRYPTION_SALT_PLACEHOLDER"));
+                    int type = int.Parse(_aes.DecryptText(rdSub["Type"].ToString(), "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER"));
                     type *= 2;
-                    int countUpdate = int.Parse(_aes.DecryptText(rdSub["CountUpdate"].ToString(), "ENCRYPTION_PASSWORD_PLACEHOLDER", "ENCRYPTION_SALT_PLACEHOLDER"));
+                    int countUpdate = int.Parse(_aes.DecryptText(rdSub["CountUpdate"].ToString(), "PASSPHRASE_PLACEHOLDER", "SALT_PLACEHOLDER"));
                     _finalCountForSave = countUpdate + 1;
                     if (countUpdate >= type)
                     {
@@ -370,7 +371,7 @@ namespace UpdateOffline
 
         private void BtnUpdateOffline_Click(object sender, EventArgs e)
         {
-            UpdateApplication("HealthApp", @".\SQLEXPRESS", "HealthMiniDB", Application.StartupPath + "\\DataBase\\HealthMiniDB.mdf", "SoftVendor");
+            UpdateApplication("HealthApp", @".\SQLEXPRESS", "HealthMiniDB", Application.StartupPath + "\\DataBase\\HealthMiniDB.mdf", "EVNOZA");
         }
 
         private void BtnSaveFiles_Click(object sender, EventArgs e)
