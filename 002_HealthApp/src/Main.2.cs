@@ -71,7 +71,7 @@ namespace HealthApp
             else
             {
                 BtnLock.Enabled = true;
-                if (BtnLock.Value == Enabled)
+                if (BtnLock.Value == true)
                 {
                     // The status is saved before ShowDialog because that call blocks until frmLock
                     // closes.

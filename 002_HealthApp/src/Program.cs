@@ -10,6 +10,14 @@ namespace HealthApp
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The login reads the user's permissions; Main opens for that user only.
+            using (FrmLogin frmLogin = new FrmLogin())
+            {
+                if (frmLogin.ShowDialog() != DialogResult.OK) return;
+            }
+            HealthApp.Main main = new HealthApp.Main();
+            main.UserNameLogin = AccessLevel.UserName;
+            Application.Run(main);
         }
     }
 }
