@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+using Gp20AppCode.License;
+using Licensing;
+
+namespace HealthApp
+{
+    /// <summary>
+    /// Main's "فعال سازی نرم افزار" (Register): shows this copy's ids and hands the licence key
+    /// given to the licence server, which says whether it is valid. Nothing is stored here.
+    /// </summary>
+    public partial class FrmRegisterLicense : Telerik.WinControls.UI.RadForm
+    {
+        public FrmRegisterLicense()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmRegisterLicense_Load(object sender, EventArgs e)
+        {
+            txtSystemID.Text = ComputerInfo.GetComputerId();
+            txtProductID.Text = ComputerInfo.GetBaseId();
+        }
+
+        private void BtnRegister_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtLicense.Text))
+            {
+                MessageBox.Show("اطلاعات را به طور کامل وارد کنید");
+                return;
+            }
+            if (LicenseServer.Register(txtSystemID.Text, txtProductID.Text, txtLicense.Text))
+                MessageBox.Show("نرم افزار فعال شد");
+            else
+                MessageBox.Show("کد لایسنس نامعتبر است");
+        }
+    }
+}
