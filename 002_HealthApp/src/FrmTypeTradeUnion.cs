@@ -37,6 +37,12 @@ namespace HealthApp
             con.Open();
             txtCode.Text = cmd.ExecuteScalar().ToString();
             con.Close();
+        }
+
+        private void ClearAll()
+        {
+            ShowAll();
+            NewCode();
             txtTypeTradeUnionName.Clear();
         }
 
@@ -54,8 +60,7 @@ namespace HealthApp
 
         private void FrmTypeTradeUnion_Load(object sender, EventArgs e)
         {
-            ShowAll();
-            NewCode();
+            ClearAll();
         }
 
         private void DgvTypeTradeUnion_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -73,14 +78,11 @@ namespace HealthApp
                 MessageBox.Show("اطلاعات را به طور کامل وارد کنید");
                 return;
             }
-            string name = txtTypeTradeUnionName.Text;
             NewCode();
-            txtTypeTradeUnionName.Text = name;
             Save("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@Code, @TypeTradeUnionName)");
             MergeData.Insert("TypeTradeUnion", txtCode.Text);
             MessageBox.Show("ثبت انجام شد");
-            ShowAll();
-            NewCode();
+            ClearAll();
         }
 
         private void BtnEdit_Click(object sender, EventArgs e)
@@ -97,8 +99,7 @@ namespace HealthApp
             }
             MergeData.Update("TypeTradeUnion", txtCode.Text);
             MessageBox.Show("ویرایش انجام شد");
-            ShowAll();
-            NewCode();
+            ClearAll();
         }
 
         private void BtnDelete_Click(object sender, EventArgs e)
@@ -112,8 +113,7 @@ namespace HealthApp
             }
             MergeData.Delete("TypeTradeUnion", txtCode.Text);
             MessageBox.Show("حذف شد");
-            ShowAll();
-            NewCode();
+            ClearAll();
         }
     }
 }
