@@ -24,9 +24,8 @@ namespace HealthApp
         /// </summary>
         private void Main_Load(object sender, EventArgs e)
         {
-            RegistryKey licenseKey = Registry.CurrentUser.CreateSubKey("software\\EVNOZA");
-            License = Convert.ToString(licenseKey.GetValue("License", String.Empty));
-            licenseKey.Close();
+            using (RegistryKey licenseKey = Registry.CurrentUser.OpenSubKey("software\\EVNOZA"))
+                License = licenseKey == null ? String.Empty : Convert.ToString(licenseKey.GetValue("License", String.Empty));
             Result = Licensing.LicenseServer.Check(SystemID, ProductID, License);
 
             SetAccess();
@@ -248,9 +247,9 @@ namespace HealthApp
         /// <summary>The change log that FrmSettingUpDate keeps in the registry, shown again.</summary>
         private void BtnChangeLog_Click(object sender, EventArgs e)
         {
-            RegistryKey changeKey = Registry.CurrentUser.CreateSubKey("software\\EVNOZA");
-            string text = Convert.ToString(changeKey.GetValue("Discription", String.Empty));
-            changeKey.Close();
+            string text = String.Empty;
+            using (RegistryKey changeKey = Registry.CurrentUser.OpenSubKey("software\\EVNOZA"))
+                if (changeKey != null) text = Convert.ToString(changeKey.GetValue("Discription", String.Empty));
             frmChangeLog frmChangeLog = new frmChangeLog(text, false);
             frmChangeLog.ShowDialog();
         }
