@@ -195,6 +195,7 @@ namespace HealthApp
                 if (MessageBox.Show("آیا می خواهید این را حذف کنید", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     com.ExecuteNonQuery();
+                    foreach (string code in TrackingCode.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) MergeData.Delete("SelfControl", code);
                     MessageBox.Show("حذف شد");
                 }
                 con.Close();

@@ -477,7 +477,9 @@ namespace HealthApp
                     else
                     {
                         // After the insert, the grid is reloaded before the counts and the last
-                        // record are refreshed, because CountAll reads the grid's row count.
+                        // record are refreshed, because CountAll reads the grid's row count. The
+                        // tracking code is kept for the change log, since Add clears the form.
+                        string trackingCode = txtTrackingCode.Text;
                         Add();
                         ShowAll();
                         LastRecord();
@@ -488,7 +490,7 @@ namespace HealthApp
                         ClearAll();
                         SelectLastRowsDataGrid();
                         StatusEnable();
-                        MergeData.Insert("SelfControl", txtTrackingCode.Text);
+                        MergeData.Insert("SelfControl", trackingCode);
                     }
                 }
                 // The grid is reloaded even when validation fails or a duplicate is found.
@@ -502,6 +504,7 @@ namespace HealthApp
             {
                 if (!CheckAllEmptyOrNullData(rbCash.IsChecked))
                 {
+                    string trackingCode = txtTrackingCode.Text;
                     Edit();
                     CountAll();
                     ClearAll();
@@ -512,9 +515,8 @@ namespace HealthApp
                     ShowAll();
                     SelectLastRowsDataGrid();
                     StatusEnable();
-                    // Grid cell 6 holds the tracking code (it maps to the TrackingCode export
-                    // column). It is read from whichever row is current after the reload.
-                    MergeData.Update("SelfControl",DgvSelfControl.CurrentRow.Cells[6].Value.ToString());
+                    // The tracking code of the edited record, taken before Edit cleared the form.
+                    MergeData.Update("SelfControl", trackingCode);
                 }
             }
             catch (Exception) { }
@@ -533,8 +535,6 @@ namespace HealthApp
                 txtCode.Focus();
                 SelectLastRowsDataGrid();
                 StatusEnable();
-                // Cell 6 holds the tracking code of the row that is current after the reload.
-                MergeData.Delete("SelfControl", DgvSelfControl.CurrentRow.Cells[6].Value.ToString());
         }
         private void BtnClear_Click(object sender, EventArgs e)
         {
@@ -720,7 +720,7 @@ namespace HealthApp
             // Enter runs the national-code search immediately, without pressing the search button.
             if (e.KeyCode == Keys.Enter)
             {
-                SearchCmbNationalCode();
+                SearchNationalCode();
             }
         }
 

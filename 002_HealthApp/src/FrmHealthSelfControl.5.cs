@@ -239,7 +239,7 @@ namespace HealthApp
                     SearchCmbMobileNumber();
                 }
                 // National code search.
-                if (cmbSearch.Text == "کدملی")
+                if (cmbSearch.Text == "کد ملی")
                 {
                     SearchCmbNationalCode();
                 }

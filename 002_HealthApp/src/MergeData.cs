@@ -74,11 +74,10 @@ namespace HealthApp
                 sda.SelectCommand = cmd;
                 sda.Fill(dt);
                 // The column order follows the select: index 6 is TrackingCode and leads the list,
-                // then 1 to 5 and 7 to 21. Indexes 14 and 15 are unquoted numbers, so empty or
-                // null values yield invalid SQL. Column 22 maps to Statuss in Update but is not
-                // included here, so Statuss receives index 21.
+                // then 1 to 5 and 7 to 22. Indexes 14 and 15 are unquoted numbers, so empty or
+                // null values yield invalid SQL.
                 string Description = "INSERT SelfControl (TrackingCode, Code, TypeTradeUnion, TradeUnionName,FunctionalName,FullName,StartDate,EndDate,NationalCode,Mobile,Phone,Addresss,PaymentMethod,NumberInstallments,NumberInstallmentsPaid,DateOne,DateTwo,DateThree,DateFour,Descriptions,Sex,Statuss) VALUES (" + dt.Rows[0][6].ToString() + ",N'"
-                    + Literal(dt.Rows[0][1]) + "',N'" + Literal(dt.Rows[0][2]) + "',N'" + Literal(dt.Rows[0][3]) + "',N'" + Literal(dt.Rows[0][4]) + "',N'" + Literal(dt.Rows[0][5]) + "',N'" + Literal(dt.Rows[0][7]) + "',N'" + Literal(dt.Rows[0][8]) + "',N'" + Literal(dt.Rows[0][9]) + "',N'" + Literal(dt.Rows[0][10]) + "',N'" + Literal(dt.Rows[0][11]) + "',N'" + Literal(dt.Rows[0][12]) + "',N'" + Literal(dt.Rows[0][13]) + "'," + dt.Rows[0][14].ToString() + "," + dt.Rows[0][15].ToString() + ",N'" + Literal(dt.Rows[0][16]) + "',N'" + Literal(dt.Rows[0][17]) + "',N'" + Literal(dt.Rows[0][18]) + "',N'" + Literal(dt.Rows[0][19]) + "',N'" + Literal(dt.Rows[0][20]) + "',N'" + Literal(dt.Rows[0][21]) + "')";
+                    + Literal(dt.Rows[0][1]) + "',N'" + Literal(dt.Rows[0][2]) + "',N'" + Literal(dt.Rows[0][3]) + "',N'" + Literal(dt.Rows[0][4]) + "',N'" + Literal(dt.Rows[0][5]) + "',N'" + Literal(dt.Rows[0][7]) + "',N'" + Literal(dt.Rows[0][8]) + "',N'" + Literal(dt.Rows[0][9]) + "',N'" + Literal(dt.Rows[0][10]) + "',N'" + Literal(dt.Rows[0][11]) + "',N'" + Literal(dt.Rows[0][12]) + "',N'" + Literal(dt.Rows[0][13]) + "'," + dt.Rows[0][14].ToString() + "," + dt.Rows[0][15].ToString() + ",N'" + Literal(dt.Rows[0][16]) + "',N'" + Literal(dt.Rows[0][17]) + "',N'" + Literal(dt.Rows[0][18]) + "',N'" + Literal(dt.Rows[0][19]) + "',N'" + Literal(dt.Rows[0][20]) + "',N'" + Literal(dt.Rows[0][21]) + "',N'" + Literal(dt.Rows[0][22]) + "')";
 
                 cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
                 cmd.Parameters.AddWithValue("@Description", Description);
