@@ -183,8 +183,7 @@ namespace HealthApp.Tests
             Test(f =>
             {
                 Row(f, a).Cells["Col1"].Value = true;
-                // Mono's message box gives its No button DialogResult.Cancel (and its Yes button None).
-                Ui.Run(() => Ui.Call(f, "BtnDelete_Click"), DialogResult.Cancel);
+                Ui.Run(() => Ui.Call(f, "BtnDelete_Click"), DialogResult.No);
                 Assert.NotNull(Record(a));
                 Assert.Empty(Log(a));
 
