@@ -470,6 +470,8 @@ namespace HealthApp
                 {
                     SqlBulkCopy bulkCopy = new SqlBulkCopy(con);
                     bulkCopy.DestinationTableName = "SelfControl";
+                    string[] columns = { "Code", "TypeTradeUnion", "TradeUnionName", "FunctionalName", "FullName", "TrackingCode", "StartDate", "EndDate", "NationalCode", "Mobile", "Phone", "Addresss", "Descriptions", "PaymentMethod", "NumberInstallments", "NumberInstallmentsPaid", "DateOne", "DateTwo", "DateThree", "DateFour", "Sex", "Statuss" };
+                    for (int i = 0; i < columns.Length; i++) bulkCopy.ColumnMappings.Add(dtSelfControl.Columns[i].ColumnName, columns[i]);
                     DataTable distinctTable = dtSelfControl
                         .AsEnumerable()
                         .GroupBy(r => r.Field<string>("کدرهگیری"))
