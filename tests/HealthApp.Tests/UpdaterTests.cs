@@ -27,13 +27,16 @@ namespace HealthApp.Tests
         static readonly string Work = Path.GetTempPath() + "EVNOZA", Dir = Path.Combine(Path.GetTempPath(), "updaters-" + Stamp);
         static int made;
 
-        /// <summary>SQLCMD and cmd.exe (stubs/Hosts) on PATH for the updaters' Process.Start. The settings of this
+        /// <summary>SQLCMD and cmd.exe (stubs/Hosts) on PATH for the updaters' Process.Start; MONO_PATH names the
+        /// programs' folder for the HealthApp.exe that they start again (mono takes the folder of "bin\HealthApp.exe" to
+        /// be the one above bin, and would not find its assemblies). The settings of this
         /// process's .config (HealthApp's) name the folder Dir as the update source: mono reads a .config section once
         /// and RefreshSection does not read it again, so the loaded appSettings are changed in place.</summary>
         static UpdaterTests()
         {
             var hosts = Path.GetFullPath(Path.Combine(Application.StartupPath, "..", "stubs", "Hosts"));
             Environment.SetEnvironmentVariable("PATH", hosts + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("MONO_PATH", Application.StartupPath);
             var system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             var settings = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings;
             foreach (var k in new[] { "updateVersionPath:Update.xml", "ChangeLogPath:ChangeLog.xml", "appUpdateFilePath:App.zip", "filesUpdateFilePath:Files/" })
@@ -100,7 +103,7 @@ namespace HealthApp.Tests
         }
 
         /// <summary>The HealthApp.exe that the updater started again (a child of this process): ended by its id.</summary>
-        static void EndRestartedHealthApp()
+        static int EndRestartedHealthApp()
         {
             var self = Process.GetCurrentProcess().Id.ToString();
             var ids = Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(p => p.All(char.IsDigit)).Where(p =>
@@ -113,6 +116,7 @@ namespace HealthApp.Tests
                 catch (IOException) { return false; }
             }).Select(int.Parse).ToList();
             foreach (var id in ids) try { Process.GetProcessById(id).Kill(); } catch (Exception) { }
+            return ids.Count;
         }
 
         /// <summary>Takes away the update source, the files that an update copied beside the programs and the
@@ -144,6 +148,7 @@ namespace HealthApp.Tests
                 Assert.True(File.Exists(Path.Combine(Application.StartupPath, "UpdaterApp" + Stamp + ".txt")));
                 Assert.Equal("True", CheckInfo());
                 Assert.Equal(4, Count());
+                Assert.Equal(1, EndRestartedHealthApp());
             }
             finally { Clean(); }
         }
@@ -200,6 +205,7 @@ namespace HealthApp.Tests
                 Assert.True(File.Exists(Path.Combine(Application.StartupPath, "UpdaterFile" + Stamp + ".txt")));
                 Assert.Equal("True", CheckInfo());
                 Assert.Equal(4, Count());
+                Assert.Equal(1, EndRestartedHealthApp());
             }
             finally { Clean(); }
         }
