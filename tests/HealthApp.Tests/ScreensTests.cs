@@ -89,15 +89,18 @@ namespace HealthApp.Tests
             finally { form.Dispose(); }
         }
 
-        [Fact(Skip = "FrmSettingUpDate.LoadSetting connects to .\\SQLEXPRESS;AttachDbFilename=..., which mono's SqlClient refuses (the updaters task points it at the setting)")]
+        [Fact]
         public void SettingUpDateShowsTheStoredSettings()
         {
+            var stored = Sql("select HowToCheckUpdate from UpdateSetting where Id=1");
+            Sql("update UpdateSetting set HowToCheckUpdate='CheckEvery' where Id=1");
             var form = Open("FrmSettingUpDate");
             try
             {
-                Assert.Equal(Sql("select HowToCheckUpdate from UpdateSetting where Id=1"), Ui.Get<RadRadioButton>(form, "rbtnEveryTime").Checked ? "EveryTime" : "other");
+                Assert.True(Ui.Get<RadRadioButton>(form, "rbtnCheckEvery").IsChecked);
+                Assert.False(Ui.Get<RadRadioButton>(form, "rbtnEveryTime").IsChecked);
             }
-            finally { form.Dispose(); }
+            finally { form.Dispose(); Sql("update UpdateSetting set HowToCheckUpdate=@p0 where Id=1", stored); }
         }
 
         [Fact]
