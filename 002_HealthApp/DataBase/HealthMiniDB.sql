@@ -552,9 +552,7 @@ VALUES (1, 1, N'After', N'EveryTime', N'Day (روز)', N'', 1, N'قرمز', N'ب
 GO
 
 -- No subscription bought: Type = 0, CountUpdate = 0, each encrypted with AESAlgorithm as
--- 001_Update reads them ("PASSPHRASE_PLACEHOLDER" / "SALT_PLACEHOLDER"). 003_UpdateOffline
--- decrypts with other texts ("ENCRYPTION_PASSWORD_PLACEHOLDER" / "ENCRYPTION_SALT_PLACEHOLDER");
--- one row cannot serve both, and the pair of the online updater was chosen.
+-- both updaters read them ("PASSPHRASE_PLACEHOLDER" / "SALT_PLACEHOLDER").
 INSERT INTO SubscriptionSetting (Id, Type, CountUpdate)
 VALUES (1, N'9cFH/79tVFTTuYx5qkKq+A==', N'9cFH/79tVFTTuYx5qkKq+A==')
 GO
