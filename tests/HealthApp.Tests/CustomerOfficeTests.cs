@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,28 +19,16 @@ namespace HealthApp.Tests
         // Ten digits that no other test row has.
         static string Unique() => ((DateTime.Now.Ticks / 1000 + ++serial) % 10000000000).ToString("D10");
 
-        static DataTable Query(string sql, params object[] args)
-        {
-            using (var con = new SqlConnection(Connection.con))
-            using (var adp = new SqlDataAdapter(sql, con))
-            {
-                for (int i = 0; i < args.Length; i++) adp.SelectCommand.Parameters.AddWithValue("@p" + i, args[i]);
-                var dt = new DataTable();
-                adp.Fill(dt);
-                return dt;
-            }
-        }
-
         static int NextId(string table)
         {
-            object max = Query("select MAX(id) from " + table).Rows[0][0];
+            object max = Db.Table("select MAX(id) from " + table).Rows[0][0];
             return max is DBNull ? 1 : Convert.ToInt32(max) + 1;
         }
 
         static string Customer(string sex = "مرد", int gap = 0)
         {
             string code = Unique();
-            Query("insert into Customer (ID, FullName, NationalCode, Mobile, Phone, Sex, Addresss) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+            Db.Table("insert into Customer (ID, FullName, NationalCode, Mobile, Phone, Sex, Addresss) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
                 NextId("Customer") + gap, "متصدی " + code, code, "09" + code.Substring(1), "021" + code.Substring(3), sex, "تهران");
             return code;
         }
@@ -49,7 +36,7 @@ namespace HealthApp.Tests
         static int Office(string name, int gap = 0)
         {
             int id = NextId("RegOffice") + gap;
-            Query("insert into RegOffice (id, FunctionalName) values (@p0, @p1)", id, name);
+            Db.Table("insert into RegOffice (id, FunctionalName) values (@p0, @p1)", id, name);
             return id;
         }
 
@@ -127,7 +114,7 @@ namespace HealthApp.Tests
                 Ui.Get<RadRadioButton>(f, "rbWoman").IsChecked = true;
                 Assert.Empty(Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
 
-                DataRow row = Query("select * from Customer where NationalCode=@p0", code).Rows[0];
+                DataRow row = Db.Table("select * from Customer where NationalCode=@p0", code).Rows[0];
                 Assert.Equal(id, row["ID"].ToString());
                 Assert.Equal("علی " + code, row["FullName"]);
                 Assert.Equal("خیابان کارگر", row["Addresss"]);
@@ -149,7 +136,7 @@ namespace HealthApp.Tests
                 Box(f, "txtFullName").Text = "ويرايش " + code;
                 Ui.Get<RadRadioButton>(f, "rbWoman").IsChecked = true;
                 Assert.Contains("|ویرایش انجام شد", Ui.Run(() => Ui.Call(f, "BtnEdit_Click")));
-                DataRow row = Query("select * from Customer where NationalCode=@p0", code).Rows[0];
+                DataRow row = Db.Table("select * from Customer where NationalCode=@p0", code).Rows[0];
                 Assert.Equal("ویرایش " + code, row["FullName"]);
                 Assert.Equal("زن", row["Sex"]);
             });
@@ -161,7 +148,7 @@ namespace HealthApp.Tests
             string one = Customer(), two = Customer(), kept = Customer();
             OnForm<FrmCustomer>(f =>
             {
-                Func<string> left = () => string.Join(",", Query("select NationalCode from Customer where NationalCode in (@p0, @p1, @p2) order by NationalCode", one, two, kept).Rows.Cast<DataRow>().Select(r => r[0]));
+                Func<string> left = () => string.Join(",", Db.Table("select NationalCode from Customer where NationalCode in (@p0, @p1, @p2) order by NationalCode", one, two, kept).Rows.Cast<DataRow>().Select(r => r[0]));
                 Tick(f, 3, one);
                 Tick(f, 3, two);
                 Ui.Run(() => Ui.Call(f, "BtnDelete_Click"), DialogResult.No);
@@ -256,12 +243,12 @@ namespace HealthApp.Tests
                 FillCustomer(f, code, "متصدی " + code);
                 Box(f, "txtPhone").Text = "";
                 Assert.Empty(Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
-                Assert.Equal(0, Query("select * from Customer where NationalCode=@p0", code).Rows.Count);
+                Assert.Equal(0, Db.Table("select * from Customer where NationalCode=@p0", code).Rows.Count);
                 Assert.NotEqual("", Ui.Get<ErrorProvider>(f, "ep").GetError(Box(f, "txtPhone")));
 
                 FillCustomer(f, taken, "دیگری " + taken);
                 Assert.Contains("|کد ملی وارد شده تکراری است", Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
-                Assert.Equal("متصدی " + taken, Query("select * from Customer where NationalCode=@p0", taken).Rows.Cast<DataRow>().Single()["FullName"]);
+                Assert.Equal("متصدی " + taken, Db.Table("select * from Customer where NationalCode=@p0", taken).Rows.Cast<DataRow>().Single()["FullName"]);
             });
         }
 
@@ -285,7 +272,7 @@ namespace HealthApp.Tests
                 string id = Box(f, "txtid").Text;
                 Box(f, "txtFunctionalName").Text = "مركز " + code;
                 Assert.Empty(Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
-                Assert.Equal("مرکز " + code, Query("select FunctionalName from RegOffice where id=@p0", int.Parse(id)).Rows[0][0]);
+                Assert.Equal("مرکز " + code, Db.Table("select FunctionalName from RegOffice where id=@p0", int.Parse(id)).Rows[0][0]);
                 Assert.NotNull(Row(f, 1, id));
             });
         }
@@ -301,7 +288,7 @@ namespace HealthApp.Tests
                 Assert.Equal(id.ToString(), Box(f, "txtid").Text);
                 Box(f, "txtFunctionalName").Text = "ويرايش " + id;
                 Assert.Contains("|ویرایش انجام شد", Ui.Run(() => Ui.Call(f, "BtnEdit_Click")));
-                Assert.Equal("ویرایش " + id, Query("select FunctionalName from RegOffice where id=@p0", id).Rows[0][0]);
+                Assert.Equal("ویرایش " + id, Db.Table("select FunctionalName from RegOffice where id=@p0", id).Rows[0][0]);
             });
         }
 
@@ -314,7 +301,7 @@ namespace HealthApp.Tests
                 Tick(f, 1, one);
                 Tick(f, 1, two);
                 Assert.Contains("|حذف شد", Ui.Run(() => Ui.Call(f, "BtnDelete_Click")));
-                Assert.Equal(kept, Convert.ToInt32(Query("select id from RegOffice where id in (@p0, @p1, @p2)", one, two, kept).Rows.Cast<DataRow>().Single()[0]));
+                Assert.Equal(kept, Convert.ToInt32(Db.Table("select id from RegOffice where id in (@p0, @p1, @p2)", one, two, kept).Rows.Cast<DataRow>().Single()[0]));
                 Assert.Null(Row(f, 1, one));
             });
         }
@@ -367,13 +354,13 @@ namespace HealthApp.Tests
                 Ui.Call(f, "BtnGenerateMaxID_Click");
                 string id = Box(f, "txtid").Text;
                 Assert.Empty(Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
-                Assert.Equal(0, Query("select * from RegOffice where id=@p0", int.Parse(id)).Rows.Count);
+                Assert.Equal(0, Db.Table("select * from RegOffice where id=@p0", int.Parse(id)).Rows.Count);
                 Assert.NotEqual("", Ui.Get<ErrorProvider>(f, "ep").GetError(Box(f, "txtFunctionalName")));
 
                 Box(f, "txtid").Text = taken.ToString();
                 Box(f, "txtFunctionalName").Text = "دیگری";
                 Assert.Contains("|کد رهگیری وارد شده تکراری است", Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
-                Assert.Equal(name, Query("select FunctionalName from RegOffice where id=@p0", taken).Rows[0][0]);
+                Assert.Equal(name, Db.Table("select FunctionalName from RegOffice where id=@p0", taken).Rows[0][0]);
             });
         }
     }

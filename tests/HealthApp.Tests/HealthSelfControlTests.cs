@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -37,20 +36,8 @@ namespace HealthApp.Tests
 
         static string NextYear(string date) => (int.Parse(date.Substring(0, 4)) + 1) + date.Substring(4);
 
-        static DataTable Query(string sql, params object[] args)
-        {
-            using (var con = new SqlConnection(Connection.con))
-            using (var adp = new SqlDataAdapter(sql, con))
-            {
-                for (int i = 0; i < args.Length; i++) adp.SelectCommand.Parameters.AddWithValue("@p" + i, args[i]);
-                var dt = new DataTable();
-                adp.Fill(dt);
-                return dt;
-            }
-        }
-
-        static DataRow Record(string tc) => Query("select * from SelfControl where TrackingCode=@p0", tc).Rows.Cast<DataRow>().SingleOrDefault();
-        static string[] Log(string tc) => Query("select DescriptionQuery from NewChange where DescriptionQuery like @p0 order by id", "%'" + tc + "'%")
+        static DataRow Record(string tc) => Db.Table("select * from SelfControl where TrackingCode=@p0", tc).Rows.Cast<DataRow>().SingleOrDefault();
+        static string[] Log(string tc) => Db.Table("select DescriptionQuery from NewChange where DescriptionQuery like @p0 order by id", "%'" + tc + "'%")
             .Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
 
         /// <summary>A stored record; the names, codes and numbers are made from its tracking code.</summary>
@@ -58,7 +45,7 @@ namespace HealthApp.Tests
             string d1 = Zero, string d2 = Zero, string status = On, string type = "پوشاک")
         {
             string tc = Unique();
-            Query("insert into SelfControl (Code, TypeTradeUnion, TradeUnionName, FunctionalName, FullName, TrackingCode, StartDate, EndDate, NationalCode, Mobile, Phone, Addresss, PaymentMethod, NumberInstallments, NumberInstallmentsPaid, DateOne, DateTwo, DateThree, DateFour, Descriptions, Sex, Statuss) " +
+            Db.Table("insert into SelfControl (Code, TypeTradeUnion, TradeUnionName, FunctionalName, FullName, TrackingCode, StartDate, EndDate, NationalCode, Mobile, Phone, Addresss, PaymentMethod, NumberInstallments, NumberInstallmentsPaid, DateOne, DateTwo, DateThree, DateFour, Descriptions, Sex, Statuss) " +
                 "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21)",
                 "5" + tc, type, "صنف " + tc, "مرکز " + tc, "نام " + tc, tc, start ?? Shamsi(-10), end ?? Shamsi(355), "00" + tc, "091" + tc, "021" + tc,
                 "تهران", pay, n, paid, d1, d2, Zero, Zero, "ندارد", "زن", status);
@@ -126,7 +113,7 @@ namespace HealthApp.Tests
                     new[] { r["PaymentMethod"], r["NumberInstallments"], r["NumberInstallmentsPaid"], r["DateOne"], r["DateTwo"], r["DateThree"], r["DateFour"], r["Statuss"] });
                 Assert.Contains(tc, Shown(f));
                 Assert.Equal("", C(f, "txtTrackingCode").Text);
-                string insert = Assert.Single(Query("select DescriptionQuery from NewChange where DescriptionQuery like @p0", "INSERT SelfControl % VALUES (" + tc + ",%").Rows.Cast<DataRow>())[0].ToString();
+                string insert = Assert.Single(Db.Table("select DescriptionQuery from NewChange where DescriptionQuery like @p0", "INSERT SelfControl % VALUES (" + tc + ",%").Rows.Cast<DataRow>())[0].ToString();
                 Assert.EndsWith(",N'ندارد',N'مرد',N'فعال')", insert);
             });
         }
@@ -216,7 +203,7 @@ namespace HealthApp.Tests
                 Assert.DoesNotContain(tc, Shown(f));
                 Ui.Call(f, "BtnShow_Click");
                 Assert.Contains(tc, Shown(f));
-                Assert.Equal(Query("select * from SelfControl").Rows.Count.ToString(), C(f, "lblAllCount").Text);
+                Assert.Equal(Db.Table("select * from SelfControl").Rows.Count.ToString(), C(f, "lblAllCount").Text);
             });
         }
 
@@ -375,8 +362,8 @@ namespace HealthApp.Tests
                 Assert.Equal(Off, Record(ended)["Statuss"]);
                 Assert.Equal(On, Record(running)["Statuss"]);
                 Assert.Equal(Off, Row(f, ended).Cells[22].Value);
-                Assert.Equal(Query("select * from SelfControl where Statuss=@p0", Off).Rows.Count.ToString(), C(f, "lblCountDisable").Text);
-                Assert.Equal(Query("select * from SelfControl where Statuss=@p0", On).Rows.Count.ToString(), C(f, "lblCountEnable").Text);
+                Assert.Equal(Db.Table("select * from SelfControl where Statuss=@p0", Off).Rows.Count.ToString(), C(f, "lblCountDisable").Text);
+                Assert.Equal(Db.Table("select * from SelfControl where Statuss=@p0", On).Rows.Count.ToString(), C(f, "lblCountEnable").Text);
             });
         }
 
@@ -425,9 +412,9 @@ namespace HealthApp.Tests
         public void PickListsAndTheNationalCodeFillTheFields()
         {
             string tc = Unique(), type = "نوع " + tc, office = "مرکز " + tc, person = "متصدی " + tc;
-            Query("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, @p1)", int.Parse(tc), type);
-            Query("insert into RegOffice (id, FunctionalName) select coalesce(max(id), 0) + 1, @p0 from RegOffice", office);
-            Query("insert into Customer (ID, FullName, NationalCode, Mobile, Phone, Sex, Addresss) select coalesce(max(ID), 0) + 1, @p0, @p1, @p2, @p3, @p4, @p5 from Customer",
+            Db.Table("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, @p1)", int.Parse(tc), type);
+            Db.Table("insert into RegOffice (id, FunctionalName) select coalesce(max(id), 0) + 1, @p0 from RegOffice", office);
+            Db.Table("insert into Customer (ID, FullName, NationalCode, Mobile, Phone, Sex, Addresss) select coalesce(max(ID), 0) + 1, @p0, @p1, @p2, @p3, @p4, @p5 from Customer",
                 person, "11" + tc, "093" + tc, "026" + tc, "زن", "کرج");
             Test(f =>
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -58,18 +57,6 @@ namespace HealthApp.Tests
             return seen;
         }
 
-        static DataTable Query(string sql, string value)
-        {
-            using (var con = new SqlConnection(ClassFolder.Connection.con))
-            using (var da = new SqlDataAdapter(sql, con))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@v", value);
-                var t = new DataTable();
-                da.Fill(t);
-                return t;
-            }
-        }
-
         [Fact]
         public void SelfControlRowsAreImportedOncePerTrackingCodeAndDuplicatesListed()
         {
@@ -87,12 +74,12 @@ namespace HealthApp.Tests
                 Assert.Equal(new object[] { "اول", "تکراری" }, duplicates.Select(r => r.Cells["توضیحات"].Value).ToArray());
                 Assert.Equal(new[] { "|انجام شد" }, Ui.Run(() => Ui.Call(form, "BtnSaveDB_Click")));
             });
-            var saved = Query("select * from SelfControl where TrackingCode = @v", code);
+            var saved = Db.Table("select * from SelfControl where TrackingCode = @p0", code);
             Assert.Equal(1, saved.Rows.Count);
             var r0 = saved.Rows[0];
             Assert.Equal(new object[] { "7", "نانوایی", code, "تهران", "قسطی", "1403/05/01", "اول", "مرد", "فعال" },
                 new[] { "Code", "TypeTradeUnion", "TrackingCode", "Addresss", "PaymentMethod", "DateFour", "Descriptions", "Sex", "Statuss" }.Select(c => r0[c]).ToArray());
-            Assert.Equal(1, Query("select * from SelfControl where TrackingCode = @v", other).Rows.Count);
+            Assert.Equal(1, Db.Table("select * from SelfControl where TrackingCode = @p0", other).Rows.Count);
         }
 
         [Fact]
@@ -109,7 +96,7 @@ namespace HealthApp.Tests
                 Assert.Equal(2, Ui.Get<RadGridView>(form, "DgvList").Rows.Count);
                 Assert.Equal(new[] { "|انجام شد" }, Ui.Run(() => Ui.Call(form, "BtnSaveDB_Click")));
             });
-            var saved = Query("select * from Customer where NationalCode = @v", national);
+            var saved = Db.Table("select * from Customer where NationalCode = @p0", national);
             Assert.Equal(1, saved.Rows.Count);
             Assert.Equal(new object[] { id, "مریم احمدی", "09121111111", "زن", "شیراز" }, new[] { "ID", "FullName", "Mobile", "Sex", "Addresss" }.Select(c => saved.Rows[0][c]).ToArray());
         }
@@ -125,8 +112,8 @@ namespace HealthApp.Tests
                 Assert.Empty(Load(form, path));
                 Assert.Equal(new[] { "|انجام شد" }, Ui.Run(() => Ui.Call(form, "BtnSaveDB_Click")));
             });
-            Assert.Equal(id, Query("select id from RegOffice where FunctionalName = @v", name).Rows[0][0]);
-            Assert.Equal(1, Query("select id from RegOffice where FunctionalName = @v", name + " ب").Rows.Count);
+            Assert.Equal(id, Db.Table("select id from RegOffice where FunctionalName = @p0", name).Rows[0][0]);
+            Assert.Equal(1, Db.Table("select id from RegOffice where FunctionalName = @p0", name + " ب").Rows.Count);
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -14,17 +13,6 @@ namespace HealthApp.Tests
 {
     public class MainTests
     {
-        static object Scalar(string sql, params object[] values)
-        {
-            using (var con = new SqlConnection(Connection.con))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static List<string> Login(string user, string password, out DialogResult result)
         {
             var login = new FrmLogin();
@@ -72,7 +60,7 @@ namespace HealthApp.Tests
         public void EmptyWrongOrInactiveLoginIsRefused()
         {
             string name = "off" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Scalar("insert into Users (UserNames, Passwords, NationalCode, Mobile, Statuss) values (@p0, @p1, '', '', N'غیرفعال')",
+            Db.Scalar("insert into Users (UserNames, Passwords, NationalCode, Mobile, Statuss) values (@p0, @p1, '', '', N'غیرفعال')",
                 name, new AESAlgorithm().EncryptText("pw1", "YOUR_AES_KEY", "YOUR_AES_IV"));
             var cases = new[] { new[] { "", "admin123" }, new[] { "admin", "" }, new[] { "admin", "wrong" }, new[] { "nobody", "admin123" }, new[] { name, "pw1" } };
             foreach (var c in cases)
@@ -86,12 +74,12 @@ namespace HealthApp.Tests
         [Fact]
         public void LoadLeavesLicensedButtonsClosedAndShowsTheStoredData()
         {
-            Scalar("insert into SelfControl (Code, Statuss, Sex) values (@p0, N'فعال', N'زن')", "m" + Guid.NewGuid().ToString("N").Substring(0, 10));
-            string theme = (string)Scalar("select Theme from Setting where id=1");
+            Db.Scalar("insert into SelfControl (Code, Statuss, Sex) values (@p0, N'فعال', N'زن')", "m" + Guid.NewGuid().ToString("N").Substring(0, 10));
+            string theme = (string)Db.Scalar("select Theme from Setting where id=1");
             RegistryKey key = Registry.CurrentUser.CreateSubKey("software\\EVNOZA");
             object license = key.GetValue("License");
             key.SetValue("License", "ANY-STORED-KEY");
-            Scalar("update Setting set Theme=N'Office2010silver' where id=1");
+            Db.Scalar("update Setting set Theme=N'Office2010silver' where id=1");
             try
             {
                 WithMain(main =>
@@ -103,21 +91,21 @@ namespace HealthApp.Tests
                     Assert.True(Ui.Get<ButtonItem>(main, "BtnCertificate").Enabled);
                     Assert.True(Ui.Get<ButtonItem>(main, "BtnDarkMode").Enabled);
 
-                    Assert.Equal(Scalar("select count(*) from SelfControl").ToString(), Ui.Get<Control>(main, "lblAllCount").Text);
-                    Assert.Equal(Scalar("select count(*) from SelfControl where Statuss=N'فعال'").ToString(), Ui.Get<Control>(main, "lblCountEnable").Text);
-                    Assert.Equal(Scalar("select OfficeName from OfficeInfo order by id").ToString(), Ui.Get<Control>(main, "lblOfficeName").Text);
+                    Assert.Equal(Db.Scalar("select count(*) from SelfControl").ToString(), Ui.Get<Control>(main, "lblAllCount").Text);
+                    Assert.Equal(Db.Scalar("select count(*) from SelfControl where Statuss=N'فعال'").ToString(), Ui.Get<Control>(main, "lblCountEnable").Text);
+                    Assert.Equal(Db.Scalar("select OfficeName from OfficeInfo order by id").ToString(), Ui.Get<Control>(main, "lblOfficeName").Text);
                     Assert.Equal(eStyle.Office2010Silver, Ui.Get<StyleManager>(main, "styleManager1").ManagerStyle);
                     Assert.Equal("admin", Ui.Get<Control>(main, "lblUsers").Text);
                     Assert.Equal(Gp20AppCode.DateTimes.MyDateTime.ShamsiDate(), Ui.Get<Control>(main, "lblShamsiDate").Text);
 
                     Ui.Call(main, "BtnDarkMode_Click");
-                    Assert.Equal("VisualStudio2012Dark", Scalar("select Theme from Setting where id=1"));
+                    Assert.Equal("VisualStudio2012Dark", Db.Scalar("select Theme from Setting where id=1"));
                     Assert.Equal(eStyle.VisualStudio2012Dark, Ui.Get<StyleManager>(main, "styleManager1").ManagerStyle);
                 });
             }
             finally
             {
-                Scalar("update Setting set Theme=@p0 where id=1", theme);
+                Db.Scalar("update Setting set Theme=@p0 where id=1", theme);
                 if (license == null) key.DeleteValue("License"); else key.SetValue("License", license);
                 key.Close();
             }
@@ -127,7 +115,7 @@ namespace HealthApp.Tests
         public void LockScreenStaysUntilTheLockPasswordAndComesBackAgain()
         {
             string password = "lk" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Scalar("update LockSetting set LockEnable=N'فعال', LockPassword=@p0 where id=1", password);
+            Db.Scalar("update LockSetting set LockEnable=N'فعال', LockPassword=@p0 where id=1", password);
             try
             {
                 WithMain(main =>
@@ -157,11 +145,11 @@ namespace HealthApp.Tests
                         Assert.Single(seen);
                         Assert.True(frmLock.isUnlocked);
                         Assert.False(lockSwitch.Value);
-                        Assert.Equal("فعال", Scalar("select UnlockStatus from LockSetting where id=1"));
+                        Assert.Equal("فعال", Db.Scalar("select UnlockStatus from LockSetting where id=1"));
                     }
                 });
             }
-            finally { Scalar("update LockSetting set LockEnable=N'غیرفعال', LockPassword=N'' where id=1"); }
+            finally { Db.Scalar("update LockSetting set LockEnable=N'غیرفعال', LockPassword=N'' where id=1"); }
         }
 
         [Fact]

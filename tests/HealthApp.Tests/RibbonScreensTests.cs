@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -29,25 +28,14 @@ namespace HealthApp.Tests
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
-        static object Sql(string sql, params object[] nameValues)
-        {
-            using (var con = new SqlConnection(Connection.con))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         /// <summary>A self-declaration row of its own, with the given status, sex and first two instalment dates.</summary>
         static string AddSelf(string statuss, string sex, string dateOne = "0000/00/00", string dateTwo = "0000/00/00")
         {
             string tracking = Uid();
-            Sql("insert into SelfControl (Code, TypeTradeUnion, TradeUnionName, FunctionalName, FullName, TrackingCode, StartDate, EndDate, NationalCode, Mobile, Phone, Addresss, " +
+            Db.Scalar("insert into SelfControl (Code, TypeTradeUnion, TradeUnionName, FunctionalName, FullName, TrackingCode, StartDate, EndDate, NationalCode, Mobile, Phone, Addresss, " +
                 "PaymentMethod, NumberInstallments, NumberInstallmentsPaid, DateOne, DateTwo, DateThree, DateFour, Descriptions, Sex, Statuss) values (N'7', N'نوع', N'صنف', N'مرکز', " +
-                "N'علی رضایی', @t, @s, @e, N'0012345678', N'09120000000', N'0210000000', N'تهران', N'قسطی', N'2', N'0', @d1, @d2, N'0000/00/00', N'0000/00/00', N'ندارد', @sex, @st)",
-                "@t", tracking, "@s", Shamsi(0), "@e", Shamsi(365), "@d1", dateOne, "@d2", dateTwo, "@sex", sex, "@st", statuss);
+                "N'علی رضایی', @p0, @p1, @p2, N'0012345678', N'09120000000', N'0210000000', N'تهران', N'قسطی', N'2', N'0', @p3, @p4, N'0000/00/00', N'0000/00/00', N'ندارد', @p5, @p6)",
+                tracking, Shamsi(0), Shamsi(365), dateOne, dateTwo, sex, statuss);
             return tracking;
         }
 
@@ -128,7 +116,7 @@ namespace HealthApp.Tests
         [Fact]
         public void ManageLockSetsThePasswordAndTheFlag()
         {
-            string password = (string)Sql("select LockPassword from LockSetting where id=1"), enable = (string)Sql("select LockEnable from LockSetting where id=1");
+            string password = (string)Db.Scalar("select LockPassword from LockSetting where id=1"), enable = (string)Db.Scalar("select LockEnable from LockSetting where id=1");
             try
             {
                 Using(new FrmManageLock(), form =>
@@ -136,24 +124,24 @@ namespace HealthApp.Tests
                     Assert.Equal(enable, Text(form, "cmbLockEnable"));
                     Set(form, "txtLockPassword", "");
                     Assert.Contains("|" + Incomplete, Ui.Run(() => Ui.Call(form, "BtnSave_Click")));
-                    Assert.Equal(password, Sql("select LockPassword from LockSetting where id=1"));
+                    Assert.Equal(password, Db.Scalar("select LockPassword from LockSetting where id=1"));
 
                     string mine = "lock" + Uid();
                     Set(form, "txtLockPassword", mine);
                     Set(form, "cmbLockEnable", enable == On ? Off : On);
                     Ui.Run(() => Ui.Call(form, "BtnSave_Click"));
-                    Assert.Equal(mine, Sql("select LockPassword from LockSetting where id=1"));
-                    Assert.Equal(enable == On ? Off : On, Sql("select LockEnable from LockSetting where id=1"));
+                    Assert.Equal(mine, Db.Scalar("select LockPassword from LockSetting where id=1"));
+                    Assert.Equal(enable == On ? Off : On, Db.Scalar("select LockEnable from LockSetting where id=1"));
                 });
             }
-            finally { Sql("update LockSetting set LockPassword=@p, LockEnable=@e where id=1", "@p", password, "@e", enable); }
+            finally { Db.Scalar("update LockSetting set LockPassword=@p0, LockEnable=@p1 where id=1", password, enable); }
         }
 
         [Fact]
         public void TradeUnionTypesAreAddedEditedAndDeletedWithTheirLog()
         {
             string name = "صنف " + Uid(), renamed = name + " ویرایش";
-            Func<string, object> logged = text => Sql("select count(*) from NewChange where DescriptionQuery=@q", "@q", text);
+            Func<string, object> logged = text => Db.Scalar("select count(*) from NewChange where DescriptionQuery=@p0", text);
             Using(new FrmTypeTradeUnion(), form =>
             {
                 Set(form, "txtTypeTradeUnionName", "");
@@ -161,14 +149,14 @@ namespace HealthApp.Tests
 
                 Set(form, "txtTypeTradeUnionName", name);
                 Ui.Run(() => Ui.Call(form, "BtnAdd_Click"));
-                string code = Sql("select Code from TypeTradeUnion where TypeTradeUnionName=@n", "@n", name).ToString();
+                string code = Db.Scalar("select Code from TypeTradeUnion where TypeTradeUnionName=@p0", name).ToString();
                 Assert.Equal(1, logged("INSERT TypeTradeUnion (Code, TypeTradeUnionName) VALUES (" + code + ",N'" + name + "')"));
                 Assert.Contains(Ui.Get<RadGridView>(form, "DgvTypeTradeUnion").Rows, r => r.Cells[1].Value.ToString() == name);
 
                 Set(form, "txtCode", code);
                 Set(form, "txtTypeTradeUnionName", renamed);
                 Ui.Run(() => Ui.Call(form, "BtnEdit_Click"));
-                Assert.Equal(renamed, Sql("select TypeTradeUnionName from TypeTradeUnion where Code=@c", "@c", code));
+                Assert.Equal(renamed, Db.Scalar("select TypeTradeUnionName from TypeTradeUnion where Code=@p0", code));
                 Assert.Equal(1, logged("UPDATE TypeTradeUnion SET TypeTradeUnionName=N'" + renamed + "' WHERE Code ='" + code + "'"));
 
                 // A deleted code is given again later, so its DELETE may be logged already.
@@ -176,7 +164,7 @@ namespace HealthApp.Tests
                 int before = (int)logged(delete);
                 Set(form, "txtCode", code);
                 Ui.Run(() => Ui.Call(form, "BtnDelete_Click"), DialogResult.Yes);
-                Assert.Equal(0, Sql("select count(*) from TypeTradeUnion where Code=@c", "@c", code));
+                Assert.Equal(0, Db.Scalar("select count(*) from TypeTradeUnion where Code=@p0", code));
                 Assert.Equal(before + 1, logged(delete));
             });
         }
@@ -185,8 +173,8 @@ namespace HealthApp.Tests
         public void SettingAndOfficeInfoEditTheRowsMainReads()
         {
             string[] cols = { "Theme", "ClockStyle", "BGClock", "BGDigiTime", "BGDate", "BGInfo" };
-            var saved = cols.ToDictionary(c => c, c => Sql("select " + c + " from Setting where id=1"));
-            object code = Sql("select Code from OfficeInfo where id=1"), office = Sql("select OfficeName from OfficeInfo where id=1");
+            var saved = cols.ToDictionary(c => c, c => Db.Scalar("select " + c + " from Setting where id=1"));
+            object code = Db.Scalar("select Code from OfficeInfo where id=1"), office = Db.Scalar("select OfficeName from OfficeInfo where id=1");
             try
             {
                 Using(new FrmSetting(), form =>
@@ -195,7 +183,7 @@ namespace HealthApp.Tests
                     string[] values = { "Office2016", "Flower", "سبز", "قرمز", "زرد", "بنفش" };
                     for (int i = 0; i < cols.Length; i++) Set(form, "cmb" + cols[i], values[i]);
                     Ui.Run(() => Ui.Call(form, "BtnSave_Click"));
-                    for (int i = 0; i < cols.Length; i++) Assert.Equal(values[i], Sql("select " + cols[i] + " from Setting where id=1"));
+                    for (int i = 0; i < cols.Length; i++) Assert.Equal(values[i], Db.Scalar("select " + cols[i] + " from Setting where id=1"));
                 });
                 string name = "دفتر " + Uid();
                 Using(new FrmOfficeInfo(), form =>
@@ -206,14 +194,14 @@ namespace HealthApp.Tests
                     Set(form, "txtCode", "42");
                     Set(form, "txtOfficeName", name);
                     Ui.Run(() => Ui.Call(form, "BtnSave_Click"));
-                    Assert.Equal("42", Sql("select Code from OfficeInfo where id=1"));
-                    Assert.Equal(name, Sql("select OfficeName from OfficeInfo where id=1"));
+                    Assert.Equal("42", Db.Scalar("select Code from OfficeInfo where id=1"));
+                    Assert.Equal(name, Db.Scalar("select OfficeName from OfficeInfo where id=1"));
                 });
             }
             finally
             {
-                foreach (string c in cols) Sql("update Setting set " + c + "=@v where id=1", "@v", saved[c]);
-                Sql("update OfficeInfo set Code=@c, OfficeName=@n where id=1", "@c", code, "@n", office);
+                foreach (string c in cols) Db.Scalar("update Setting set " + c + "=@p0 where id=1", saved[c]);
+                Db.Scalar("update OfficeInfo set Code=@p0, OfficeName=@p1 where id=1", code, office);
             }
         }
 
@@ -223,8 +211,8 @@ namespace HealthApp.Tests
             var aes = new AESAlgorithm();
             Func<string, string> stored = text => aes.EncryptText(text, "YOUR_AES_KEY", "YOUR_AES_IV");
             string user = "user" + Uid(), signedIn = AccessLevel.UserName;
-            Sql("insert into Users (UserNames, Passwords, NationalCode, Mobile, Statuss) values (@u, @p, N'0011111111', N'09121111111', @s)", "@u", user, "@p", stored("old123"), "@s", On);
-            Func<object> password = () => Sql("select Passwords from Users where UserNames=@u", "@u", user);
+            Db.Scalar("insert into Users (UserNames, Passwords, NationalCode, Mobile, Statuss) values (@p0, @p1, N'0011111111', N'09121111111', @p2)", user, stored("old123"), On);
+            Func<object> password = () => Db.Scalar("select Passwords from Users where UserNames=@p0", user);
             AccessLevel.UserName = user;
             try
             {
@@ -247,7 +235,7 @@ namespace HealthApp.Tests
                     Assert.Equal("09121111111", Text(form, "txtMobile"));
                     Set(form, "txtMobile", "09122222222");
                     Ui.Run(() => Ui.Call(form, "BtnSave_Click"));
-                    Assert.Equal("09122222222", Sql("select Mobile from Users where UserNames=@u", "@u", user));
+                    Assert.Equal("09122222222", Db.Scalar("select Mobile from Users where UserNames=@p0", user));
                 });
             }
             finally { AccessLevel.UserName = signedIn; }
@@ -284,7 +272,7 @@ namespace HealthApp.Tests
         [Fact]
         public void SubscriptionAndPaymentStayUnpaid()
         {
-            object type = Sql("select Type from SubscriptionSetting where Id=1");
+            object type = Db.Scalar("select Type from SubscriptionSetting where Id=1");
             Using(new FrmBuySubscription(), form =>
                 Assert.Contains("|پرداخت انجام نشد", Ui.Run(() => Ui.Call(form, "BtnBuy_Click"))));
             Using(new FrmPayment(), form =>
@@ -293,7 +281,7 @@ namespace HealthApp.Tests
                 Assert.Contains("|پرداخت انجام نشد", Ui.Run(() => Ui.Call(form, "BtnPay_Click")));
                 Assert.Equal("پرداخت نشده", Text(form, "txtStatus"));
             });
-            Assert.Equal(type, Sql("select Type from SubscriptionSetting where Id=1"));
+            Assert.Equal(type, Db.Scalar("select Type from SubscriptionSetting where Id=1"));
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
-using static HealthApp.Tests.UsersTests;
 
 namespace HealthApp.Tests
 {
@@ -27,15 +26,15 @@ namespace HealthApp.Tests
         /// <summary>One record of each table, ending in ten days so that ListOneLeft lists it too.</summary>
         static ScreensTests()
         {
-            Sql("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, @p1)", Code, Union);
-            Sql("insert into RegOffice (id, FunctionalName) values ((select coalesce(max(id), 0) + 1 from RegOffice), @p0)", Office);
-            Sql("insert into Customer (ID, FullName, NationalCode, Mobile, Phone, Sex, Addresss) values ((select coalesce(max(ID), 0) + 1 from Customer), @p0, @p1, '0912', '021', N'زن', N'تهران')", "مشتری " + Stamp, NationalCode);
+            Db.Scalar("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, @p1)", Code, Union);
+            Db.Scalar("insert into RegOffice (id, FunctionalName) values ((select coalesce(max(id), 0) + 1 from RegOffice), @p0)", Office);
+            Db.Scalar("insert into Customer (ID, FullName, NationalCode, Mobile, Phone, Sex, Addresss) values ((select coalesce(max(ID), 0) + 1 from Customer), @p0, @p1, '0912', '021', N'زن', N'تهران')", "مشتری " + Stamp, NationalCode);
             AddRecord(Tracking);
         }
 
         static void AddRecord(string tracking)
         {
-            Sql("insert into SelfControl (Code, TypeTradeUnion, TradeUnionName, FunctionalName, FullName, TrackingCode, StartDate, EndDate, NationalCode, Mobile, Phone, Addresss, PaymentMethod, NumberInstallments, NumberInstallmentsPaid, DateOne, DateTwo, DateThree, DateFour, Descriptions, Sex, Statuss) " +
+            Db.Scalar("insert into SelfControl (Code, TypeTradeUnion, TradeUnionName, FunctionalName, FullName, TrackingCode, StartDate, EndDate, NationalCode, Mobile, Phone, Addresss, PaymentMethod, NumberInstallments, NumberInstallmentsPaid, DateOne, DateTwo, DateThree, DateFour, Descriptions, Sex, Statuss) " +
                 "values ('1', @p0, N'واحد', @p1, N'نام', @p2, @p3, @p4, @p5, '0912', '021', N'تهران', N'نقدی', '0', '0', '0000/00/00', '0000/00/00', '0000/00/00', '0000/00/00', N'', N'مرد', N'فعال')",
                 Union, Office, tracking, Shamsi(DateTime.Now.AddDays(-355)), Shamsi(DateTime.Now.AddDays(10)), NationalCode);
         }
@@ -83,8 +82,8 @@ namespace HealthApp.Tests
             var form = Open("FrmStatistics");
             try
             {
-                Assert.Equal(Sql("select count(*) from SelfControl").ToString(), Ui.Get<RadTextBox>(form, "txtAll").Text);
-                Assert.Equal(Sql("select count(*) from RegOffice").ToString(), Ui.Get<RadTextBox>(form, "txtCountFunctional").Text);
+                Assert.Equal(Db.Scalar("select count(*) from SelfControl").ToString(), Ui.Get<RadTextBox>(form, "txtAll").Text);
+                Assert.Equal(Db.Scalar("select count(*) from RegOffice").ToString(), Ui.Get<RadTextBox>(form, "txtCountFunctional").Text);
             }
             finally { form.Dispose(); }
         }
@@ -92,15 +91,15 @@ namespace HealthApp.Tests
         [Fact]
         public void SettingUpDateShowsTheStoredSettings()
         {
-            var stored = Sql("select HowToCheckUpdate from UpdateSetting where Id=1");
-            Sql("update UpdateSetting set HowToCheckUpdate='CheckEvery' where Id=1");
+            var stored = Db.Scalar("select HowToCheckUpdate from UpdateSetting where Id=1");
+            Db.Scalar("update UpdateSetting set HowToCheckUpdate='CheckEvery' where Id=1");
             var form = Open("FrmSettingUpDate");
             try
             {
                 Assert.True(Ui.Get<RadRadioButton>(form, "rbtnCheckEvery").IsChecked);
                 Assert.False(Ui.Get<RadRadioButton>(form, "rbtnEveryTime").IsChecked);
             }
-            finally { form.Dispose(); Sql("update UpdateSetting set HowToCheckUpdate=@p0 where Id=1", stored); }
+            finally { form.Dispose(); Db.Scalar("update UpdateSetting set HowToCheckUpdate=@p0 where Id=1", stored); }
         }
 
         [Fact]
@@ -149,11 +148,11 @@ namespace HealthApp.Tests
                 backup.Show();
                 Ui.Run(() => Ui.Call(backup, "BtnSelectFile_Click"), file: file);
                 Assert.Equal(new[] { "|پشتیبان گیری با موفقیت انجام شد" }, Ui.Run(() => Ui.Call(backup, "BtnBackup_Click")));
-                Sql("delete from SelfControl where TrackingCode=@p0", tracking);
+                Db.Scalar("delete from SelfControl where TrackingCode=@p0", tracking);
                 restore.Show();
                 Ui.Run(() => Ui.Call(restore, "BtnSelectFile_Click"), file: file);
                 Assert.Equal(new[] { "|بازیابی پشتیبان با موفقیت انجام شد" }, Ui.Run(() => Ui.Call(restore, "BtnRestore_Click")));
-                Assert.Equal(1, Sql("select count(*) from SelfControl where TrackingCode=@p0", tracking));
+                Assert.Equal(1, Db.Scalar("select count(*) from SelfControl where TrackingCode=@p0", tracking));
             }
             finally { backup.Dispose(); restore.Dispose(); File.Delete(file); }
         }
@@ -164,8 +163,8 @@ namespace HealthApp.Tests
             string file = Path.Combine(Path.GetTempPath(), "changes-" + Stamp + ".sql"), tracking = "6" + Stamp;
             int code = Code + 1;
             // The log is replayed whole: earlier tests' entries (rows that still exist) would collide.
-            Sql("delete from NewChange");
-            Sql("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, N'صنف دوم')", code);
+            Db.Scalar("delete from NewChange");
+            Db.Scalar("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, N'صنف دوم')", code);
             AddRecord(tracking);
             MergeData.Insert("TypeTradeUnion", code.ToString());
             MergeData.Insert("SelfControl", tracking);
@@ -176,13 +175,13 @@ namespace HealthApp.Tests
                 export.Show();
                 Ui.Run(() => Ui.Call(export, "BtnSelectFile_Click"), file: file);
                 Assert.Equal(new[] { "|تعداد 2 تغییر در فایل ذخیره شد" }, Ui.Run(() => Ui.Call(export, "BtnExport_Click")));
-                Sql("delete from TypeTradeUnion where Code=@p0", code);
-                Sql("delete from SelfControl where TrackingCode=@p0", tracking);
+                Db.Scalar("delete from TypeTradeUnion where Code=@p0", code);
+                Db.Scalar("delete from SelfControl where TrackingCode=@p0", tracking);
                 import.Show();
                 Ui.Run(() => Ui.Call(import, "BtnSelectFile_Click"), file: file);
                 Assert.Equal(new[] { "|تعداد 2 تغییر وارد شد" }, Ui.Run(() => Ui.Call(import, "BtnImport_Click")));
-                Assert.Equal("صنف دوم", Sql("select TypeTradeUnionName from TypeTradeUnion where Code=@p0", code));
-                Assert.Equal(Office, Sql("select FunctionalName from SelfControl where TrackingCode=@p0", tracking));
+                Assert.Equal("صنف دوم", Db.Scalar("select TypeTradeUnionName from TypeTradeUnion where Code=@p0", code));
+                Assert.Equal(Office, Db.Scalar("select FunctionalName from SelfControl where TrackingCode=@p0", tracking));
             }
             finally { export.Dispose(); import.Dispose(); File.Delete(file); }
         }

@@ -29,17 +29,6 @@ namespace HealthApp.Tests
             return pc.GetYear(d).ToString("0000") + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
         }
 
-        static object Sql(string sql, params object[] nameValues)
-        {
-            using (var con = new SqlConnection(Connection.con))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
         static readonly string[] Fields = { "Code", "TypeTradeUnion", "TradeUnionName", "FunctionalName", "FullName", "TrackingCode", "StartDate", "EndDate",
             "NationalCode", "Mobile", "Phone", "Addresss", "PaymentMethod", "NumberInstallments", "NumberInstallmentsPaid", "DateOne", "DateTwo", "DateThree",
             "DateFour", "Descriptions", "Sex", "Statuss" };
@@ -261,8 +250,8 @@ namespace HealthApp.Tests
                 int[] before = Boxes(form, AllBoxes).Select(int.Parse).ToArray();
                 AddSelf(); AddSelf(); AddSelf("Statuss=" + Off); AddSelf("Sex=" + Woman); AddSelf("Sex=" + Woman, "Statuss=" + Off); AddSelf("Sex=" + Woman, "Statuss=" + Off);
                 foreach (string sex in new[] { Man, Woman, Woman })
-                    Sql("insert into Customer (ID, FullName, Sex) select coalesce(max(ID), 0) + 1, @n, @s from Customer", "@n", "مشتری", "@s", sex);
-                Sql("insert into RegOffice (id, FunctionalName) select coalesce(max(id), 0) + 1, @n from RegOffice", "@n", "مرکز " + Uid());
+                    Db.Scalar("insert into Customer (ID, FullName, Sex) select coalesce(max(ID), 0) + 1, @p0, @p1 from Customer", "مشتری", sex);
+                Db.Scalar("insert into RegOffice (id, FunctionalName) select coalesce(max(id), 0) + 1, @p0 from RegOffice", "مرکز " + Uid());
                 Ui.Call(form, "BtnUpdateAll_Click");
                 int[] after = Boxes(form, AllBoxes).Select(int.Parse).ToArray();
                 Assert.Equal(new[] { 6, 3, 3, 3, 3, 2, 1, 1, 2, 1, 2, 1 }, after.Zip(before, (x, y) => x - y));
@@ -286,7 +275,7 @@ namespace HealthApp.Tests
         public void StatisticsCountsOneFunctionalNameChosenFromItsPickList()
         {
             string name = "مرکز " + Uid();
-            Sql("insert into RegOffice (id, FunctionalName) select coalesce(max(id), 0) + 1, @n from RegOffice", "@n", name);
+            Db.Scalar("insert into RegOffice (id, FunctionalName) select coalesce(max(id), 0) + 1, @p0 from RegOffice", name);
             AddSelf("FunctionalName=" + name); AddSelf("FunctionalName=" + name, "Statuss=" + Off); AddSelf("FunctionalName=" + name, "Sex=" + Woman); AddSelf();
             var form = Open<FrmStatistics>();
             try
@@ -304,7 +293,7 @@ namespace HealthApp.Tests
         public void StatisticsNarrowsAFunctionalNameByStartDatesAndTradeUnionType()
         {
             string name = "مرکز " + Uid(), type = "نوع " + Uid();
-            Sql("insert into TypeTradeUnion (Code, TypeTradeUnionName) select coalesce(max(Code), 0) + 1, @n from TypeTradeUnion", "@n", type);
+            Db.Scalar("insert into TypeTradeUnion (Code, TypeTradeUnionName) select coalesce(max(Code), 0) + 1, @p0 from TypeTradeUnion", type);
             AddSelf("FunctionalName=" + name, "TypeTradeUnion=" + type); AddSelf("FunctionalName=" + name, "TypeTradeUnion=" + type, "Sex=" + Woman, "Statuss=" + Off);
             AddSelf("FunctionalName=" + name); AddSelf("FunctionalName=" + name, "TypeTradeUnion=" + type, "StartDate=" + Shamsi(-400));
             var form = Open<FrmStatistics>();

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using HealthApp.ClassFolder;
 
 namespace HealthApp.Tests
 {
@@ -18,16 +21,17 @@ namespace HealthApp.Tests
         {
             var seen = new List<string>();
             var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var steps = new Dictionary<Form, int>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Visible || !f.Modal || handled.Contains(f)) continue;
-                    handled.Add(f);
                     var buttons = All(f).OfType<Button>().ToList();
                     if (f.GetType().Name == "MessageBoxForm")
                     {
+                        handled.Add(f);
                         var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         seen.Add(f.Text + "|" + text?.GetValue(f));
                         // Mono's Yes/No box gives No the DialogResult Cancel and Yes none: match the caption first.
@@ -35,16 +39,42 @@ namespace HealthApp.Tests
                     }
                     else if (f.GetType().Name == "DialogForm" && file != null)
                     {
-                        All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                        buttons.First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                        // The dialog opens in the folder it remembers (~/.mono/mwf_config), which may be gone:
+                        // it goes to the file's own folder first, as a person would. Mono lists a folder on a
+                        // worker thread that must finish before the dialog closes: one step every few ticks.
+                        int step;
+                        steps.TryGetValue(f, out step);
+                        steps[f] = ++step;
+                        if (step == 3)
+                        {
+                            var view = All(f).First(c => c.GetType().Name == "MWFFileView");
+                            view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
+                                .Invoke(view, new object[] { null, System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(file)) });
+                            All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        }
+                        else if (step == 8)
+                        {
+                            handled.Add(f);
+                            buttons.First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                        }
                     }
-                    else if (other != null) other(f);
-                    else f.Close();
+                    else
+                    {
+                        handled.Add(f);
+                        if (other != null) other(f);
+                        else f.Close();
+                    }
                 }
             };
             timer.Start();
             try { job(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally
+            {
+                timer.Stop(); timer.Dispose();
+                // The forms' fonts are finalized here, while this thread waits, rather than at any time
+                // beside it: libgdiplus frees them through fontconfig, which two threads can't share.
+                GC.Collect(); GC.WaitForPendingFinalizers();
+            }
             return seen;
         }
 
@@ -73,6 +103,33 @@ namespace HealthApp.Tests
         static IEnumerable<Control> All(Control c)
         {
             foreach (Control x in c.Controls) { yield return x; foreach (var y in All(x)) yield return y; }
+        }
+    }
+
+    /// <summary>The tests' own SQL on the program's connection; the values bind to @p0, @p1 ...</summary>
+    static class Db
+    {
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (var con = new SqlConnection(Connection.con))
+            using (var cmd = new SqlCommand(sql, con))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                con.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public static DataTable Table(string sql, params object[] values)
+        {
+            using (var con = new SqlConnection(Connection.con))
+            using (var adp = new SqlDataAdapter(sql, con))
+            {
+                for (int i = 0; i < values.Length; i++) adp.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
+                var table = new DataTable();
+                adp.Fill(table);
+                return table;
+            }
         }
     }
 }

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Telerik.WinControls.UI;
 using Xunit;
-using static HealthApp.Tests.UsersTests;
 
 namespace HealthApp.Tests
 {
@@ -75,12 +74,12 @@ namespace HealthApp.Tests
         static void Allowance(int type, int count)
         {
             var aes = new AESAlgorithm();
-            Sql("update SubscriptionSetting set Type=@p0, CountUpdate=@p1 where Id=1", aes.EncryptText(type.ToString(), Pass, Salt), aes.EncryptText(count.ToString(), Pass, Salt));
+            Db.Scalar("update SubscriptionSetting set Type=@p0, CountUpdate=@p1 where Id=1", aes.EncryptText(type.ToString(), Pass, Salt), aes.EncryptText(count.ToString(), Pass, Salt));
         }
 
-        static int Count() => int.Parse(new AESAlgorithm().DecryptText((string)Sql("select CountUpdate from SubscriptionSetting where Id=1"), Pass, Salt));
+        static int Count() => int.Parse(new AESAlgorithm().DecryptText((string)Db.Scalar("select CountUpdate from SubscriptionSetting where Id=1"), Pass, Salt));
 
-        static int Rows(string union) => Convert.ToInt32(Sql("select count(*) from TypeTradeUnion where TypeTradeUnionName=@p0", union));
+        static int Rows(string union) => Convert.ToInt32(Db.Scalar("select count(*) from TypeTradeUnion where TypeTradeUnionName=@p0", union));
 
         static string CheckInfo() => Registry.CurrentUser.CreateSubKey(@"software\EVNOZA").GetValue("CheckInfo") as string;
 
@@ -250,7 +249,7 @@ namespace HealthApp.Tests
                 Ui.Get<RadDropDownList>(form, "cmbType").SelectedIndex = 2;
                 Ui.Get<RadDropDownList>(form, "cmbWeek").SelectedIndex = 1;
                 Ui.Run(() => Ui.Call(form, "BtnSave_Click"));
-                var row = Row("select HowToCheckUpdate, ScheduleType, ScheduleTime from UpdateSetting where Id=1");
+                var row = Db.Table("select HowToCheckUpdate, ScheduleType, ScheduleTime from UpdateSetting where Id=1").Rows[0];
                 Assert.Equal("CheckEvery", row[0]);
                 Assert.Equal(Ui.Get<RadDropDownList>(form, "cmbType").Text, row[1]);
                 Assert.Equal("Sunday", ((string)row[2]).Trim());
@@ -263,7 +262,7 @@ namespace HealthApp.Tests
         {
             string union = "بروز تنظیم " + Stamp;
             Source("1.0.0.1", union);
-            Sql("update UpdateSetting set CheckForUpdate=1, HowToCheckUpdate='EveryTime', EnableNotification=0 where Id=1");
+            Db.Scalar("update UpdateSetting set CheckForUpdate=1, HowToCheckUpdate='EveryTime', EnableNotification=0 where Id=1");
             var before = Application.OpenForms.Cast<Form>().ToList();
             var form = new FrmSettingUpDate();
             try

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,28 +12,6 @@ namespace HealthApp.Tests
     /// <summary>FrmManageUsers' jobs through its own handlers, the permission flags, AccessLevel and MergeData.</summary>
     public class UsersTests
     {
-        internal static object Sql(string text, params object[] values)
-        {
-            using (var con = new SqlConnection(Connection.con))
-            using (var cmd = new SqlCommand(text, con))
-            {
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        internal static DataRow Row(string text, params object[] values)
-        {
-            var table = new DataTable();
-            using (var adp = new SqlDataAdapter(text, Connection.con))
-            {
-                for (int i = 0; i < values.Length; i++) adp.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                adp.Fill(table);
-            }
-            return table.Rows[0];
-        }
-
         static string Unique(string prefix) => prefix + DateTime.Now.Ticks % 100000000;
 
         static readonly string[] Flags = typeof(AccessLevel).GetFields(BindingFlags.Public | BindingFlags.Static)
@@ -73,8 +50,8 @@ namespace HealthApp.Tests
                 string user = Unique("u"), other = Unique("o");
                 Fill(form, user, "09120000001", "BtnRegCustomer", "BtnBackUp");
                 Ui.Run(() => Ui.Call(form, "BtnAdd_Click"));
-                Assert.Equal("09120000001", Sql("select Mobile from Users where UserNames=@p0", user));
-                Assert.Equal(true, Sql("select BtnBackUp from Accesslevel where UserNames=@p0", user));
+                Assert.Equal("09120000001", Db.Scalar("select Mobile from Users where UserNames=@p0", user));
+                Assert.Equal(true, Db.Scalar("select BtnBackUp from Accesslevel where UserNames=@p0", user));
                 Assert.Equal(user, Ui.Get<RadLabel>(form, "lblLastUser").Text);
 
                 // A second add of the same name is refused.
@@ -82,16 +59,16 @@ namespace HealthApp.Tests
                 Assert.Contains("|نام کاربری وارد شده تکراری است", Ui.Run(() => Ui.Call(form, "BtnAdd_Click")));
 
                 // Edit changes the chosen row, not the administrator (row 1).
-                string adminMobile = (string)Sql("select Mobile from Users where UserNames='admin'");
+                string adminMobile = (string)Db.Scalar("select Mobile from Users where UserNames='admin'");
                 Choose(form, user);
                 Assert.Equal("pw-" + user, Ui.Get<RadTextBox>(form, "txtPassword").Text);
                 Assert.True(Ui.Get<RadCheckBox>(form, "chBtnRegCustomer").Checked);
                 Ui.Get<RadTextBox>(form, "txtMobile").Text = "09120000002";
                 Ui.Get<RadCheckBox>(form, "chBtnBackUp").Checked = false;
                 Ui.Run(() => Ui.Call(form, "BtnEdit_Click"));
-                Assert.Equal("09120000002", Sql("select Mobile from Users where UserNames=@p0", user));
-                Assert.Equal(false, Sql("select BtnBackUp from Accesslevel where UserNames=@p0", user));
-                Assert.Equal(adminMobile, Sql("select Mobile from Users where UserNames='admin'"));
+                Assert.Equal("09120000002", Db.Scalar("select Mobile from Users where UserNames=@p0", user));
+                Assert.Equal(false, Db.Scalar("select BtnBackUp from Accesslevel where UserNames=@p0", user));
+                Assert.Equal(adminMobile, Db.Scalar("select Mobile from Users where UserNames='admin'"));
 
                 // Delete needs other than three users in the grid.
                 for (int i = 0; Ui.Get<RadGridView>(form, "DgvManageUsers").RowCount <= 3; i++)
@@ -102,8 +79,8 @@ namespace HealthApp.Tests
                 Choose(form, user);
                 var seen = Ui.Run(() => Ui.Call(form, "BtnDelete_Click"), DialogResult.Yes);
                 Assert.Contains("|حذف شد", seen);
-                Assert.Equal(0, Sql("select count(*) from Users where UserNames=@p0", user));
-                Assert.Equal(0, Sql("select count(*) from Accesslevel where UserNames=@p0", user));
+                Assert.Equal(0, Db.Scalar("select count(*) from Users where UserNames=@p0", user));
+                Assert.Equal(0, Db.Scalar("select count(*) from Accesslevel where UserNames=@p0", user));
             }
             finally { form.Dispose(); }
         }
@@ -116,7 +93,7 @@ namespace HealthApp.Tests
             {
                 Choose(form, "admin");
                 Assert.Equal(new[] { "|شما اجازه حذف ادمین را ندارید" }, Ui.Run(() => Ui.Call(form, "BtnDelete_Click")));
-                Assert.Equal(1, Sql("select count(*) from Users where UserNames='admin'"));
+                Assert.Equal(1, Db.Scalar("select count(*) from Users where UserNames='admin'"));
             }
             finally { form.Dispose(); }
         }
@@ -144,7 +121,7 @@ namespace HealthApp.Tests
                 string user = Unique("e");
                 Fill(form, user, "");
                 Ui.Run(() => Ui.Call(form, "BtnAdd_Click"));
-                Assert.Equal(0, Sql("select count(*) from Users where UserNames=@p0", user));
+                Assert.Equal(0, Db.Scalar("select count(*) from Users where UserNames=@p0", user));
             }
             finally { form.Dispose(); }
         }
@@ -165,7 +142,7 @@ namespace HealthApp.Tests
                     Choose(form, user);
                     foreach (string f in Flags) Ui.Get<RadCheckBox>(form, "ch" + f).Checked = f == flag;
                     Ui.Call(form, "BtnEdit_Click");
-                    var row = Row("select * from Accesslevel where UserNames=@p0", user);
+                    var row = Db.Table("select * from Accesslevel where UserNames=@p0", user).Rows[0];
                     Assert.Equal(new[] { flag }, Flags.Where(f => (bool)row[f]));
                     Choose(form, user);
                     Assert.Equal(new[] { flag }, Flags.Where(f => Ui.Get<RadCheckBox>(form, "ch" + f).Checked));
@@ -188,13 +165,13 @@ namespace HealthApp.Tests
         public void MergeDataRecordsEachChangeInNewChange()
         {
             int code = (int)(DateTime.Now.Ticks % 1000000000);
-            Sql("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, @p1)", code, "صنف o'k");
+            Db.Scalar("insert into TypeTradeUnion (Code, TypeTradeUnionName) values (@p0, @p1)", code, "صنف o'k");
             MergeData.Insert("TypeTradeUnion", code.ToString());
             MergeData.Update("TypeTradeUnion", code.ToString());
             MergeData.Delete("TypeTradeUnion", code.ToString());
-            Assert.Equal(1, Sql("select count(*) from NewChange where DescriptionQuery=@p0", "INSERT TypeTradeUnion (Code, TypeTradeUnionName) VALUES (" + code + ",N'صنف o''k')"));
-            Assert.Equal(1, Sql("select count(*) from NewChange where DescriptionQuery=@p0", "UPDATE TypeTradeUnion SET TypeTradeUnionName=N'صنف o''k' WHERE Code ='" + code + "'"));
-            Assert.Equal(1, Sql("select count(*) from NewChange where DescriptionQuery=@p0", "DELETE FROM TypeTradeUnion WHERE Code='" + code + "'"));
+            Assert.Equal(1, Db.Scalar("select count(*) from NewChange where DescriptionQuery=@p0", "INSERT TypeTradeUnion (Code, TypeTradeUnionName) VALUES (" + code + ",N'صنف o''k')"));
+            Assert.Equal(1, Db.Scalar("select count(*) from NewChange where DescriptionQuery=@p0", "UPDATE TypeTradeUnion SET TypeTradeUnionName=N'صنف o''k' WHERE Code ='" + code + "'"));
+            Assert.Equal(1, Db.Scalar("select count(*) from NewChange where DescriptionQuery=@p0", "DELETE FROM TypeTradeUnion WHERE Code='" + code + "'"));
         }
     }
 }
