@@ -435,6 +435,9 @@ CREATE PROCEDURE EditUsers @id int, @UserNames nvarchar(50), @Passwords nvarchar
     @NationalCode nvarchar(50), @Mobile nvarchar(50), @Statuss nvarchar(20)
 AS
 BEGIN
+    -- A rename carries the user's permissions row along (Accesslevel is keyed by the name).
+    UPDATE Accesslevel SET UserNames = @UserNames
+    WHERE UserNames = (SELECT UserNames FROM Users WHERE id = @id);
     UPDATE Users SET UserNames = @UserNames, Passwords = @Passwords, NationalCode = @NationalCode,
         Mobile = @Mobile, Statuss = @Statuss
     WHERE id = @id;

@@ -350,6 +350,7 @@ namespace HealthApp
                 if (MessageBox.Show("آیا می خواهید این را حذف کنید", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     cmd.ExecuteNonQuery();
+                    foreach (string code in value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) MergeData.Delete("Customer", code);
                     MessageBox.Show("حذف شد");
                 }
                 con.Close();
@@ -650,6 +651,7 @@ namespace HealthApp
             {
                 if (CheckAllEmptyOrNullData() == false)
                 {
+                    string nationalCode = txtNationalCode.Text;
                     Edit();
                     CountAll();
                     ClearAll();
@@ -657,9 +659,7 @@ namespace HealthApp
                     txtid.Focus();
                     ShowAll();
                     SelectLastRowsDataGrid();
-                    // After the reload, SelectLastRowsDataGrid makes the last grid row current.
-                    // The code passed on is that row's, not the edited one's.
-                    MergeData.Update("Customer", DgvCustomer.CurrentRow.Cells[3].Value.ToString());
+                    MergeData.Update("Customer", nationalCode);
                 }
             }
             catch (Exception)
@@ -678,9 +678,6 @@ namespace HealthApp
                 ClearAll();
                 txtid.Focus();
                 SelectLastRowsDataGrid();
-                // As with edit, the code is read from the last row after the reload, not from the
-                // deleted rows.
-                MergeData.Delete("Customer", DgvCustomer.CurrentRow.Cells[3].Value.ToString());
             }
             catch (Exception)
             { }

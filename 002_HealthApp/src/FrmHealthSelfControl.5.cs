@@ -136,6 +136,7 @@ namespace HealthApp
                             // After the insert, the grid is reloaded and counted, and the form is
                             // cleared for the next entry. The start and end dates are emptied
                             // explicitly before ClearAll.
+                            string trackingCode = txtTrackingCode.Text;
                             Add();
                             ShowAll();
                             LastRecord();
@@ -145,6 +146,8 @@ namespace HealthApp
                             mskEndDate.Text = "";
                             ClearAll();
                             SelectLastRowsDataGrid();
+                            StatusEnable();
+                            MergeData.Insert("SelfControl", trackingCode);
                         }
                     }
                     // The grid is reloaded even when validation fails or a duplicate is found.
@@ -164,6 +167,7 @@ namespace HealthApp
 
                     if (CheckAllEmptyOrNullData(rbCash.IsChecked) == false)
                     {
+                        string trackingCode = txtTrackingCode.Text;
                         Edit();
                         CountAll();
                         ClearAll();
@@ -173,6 +177,8 @@ namespace HealthApp
                         mskEndDate.Text = "";
                         ShowAll();
                         SelectLastRowsDataGrid();
+                        StatusEnable();
+                        MergeData.Update("SelfControl", trackingCode);
                     }
                 }
                 catch (Exception)
@@ -242,6 +248,10 @@ namespace HealthApp
                 if (cmbSearch.Text == "کد ملی")
                 {
                     SearchCmbNationalCode();
+                }
+                if (cmbSearch.Text == "نام واحد صنفی")
+                {
+                    SearchTradeUnionName();
                 }
             }
             if (e.KeyCode == Keys.F6)

@@ -250,6 +250,7 @@ namespace HealthApp
             if (MessageBox.Show("آیا می خواهید این را حذف کنید", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 cmd.ExecuteNonQuery();
+                con.Close(); DeleteAccess();
                 MessageBox.Show("حذف شد");
             }
             con.Close();
@@ -357,7 +358,7 @@ namespace HealthApp
             }
             else
             {
-                Delete(); DeleteAccess();
+                Delete();
                 LastRecord(); Count(); LoadUsersInfo();
             }
         }

@@ -163,7 +163,7 @@ namespace HealthApp
             this.BtnFiltering.Size = new System.Drawing.Size(109, 33);
             this.BtnFiltering.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.BtnFiltering.TabIndex = 0;
-            this.BtnFiltering.Click += new System.EventHandler(this.BtnFiltering_ValueChanged);
+            this.BtnFiltering.ValueChanged += new System.EventHandler(this.BtnFiltering_ValueChanged);
             // 
             // groupPanel5
             // 
@@ -443,6 +443,7 @@ namespace HealthApp
             this.BtnSearch.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.BtnSearch.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
             this.BtnSearch.UseCompatibleTextRendering = false;
+            this.BtnSearch.Click += new System.EventHandler(this.BtnSearch_Click);
             // 
             // cmbSearch
             // 

@@ -225,6 +225,7 @@ namespace HealthApp
                 if (MessageBox.Show("آیا می خواهید این را حذف کنید", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     cmd.ExecuteNonQuery();
+                    foreach (string code in id.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) MergeData.Delete("RegOffice", code);
                     MessageBox.Show("حذف شد");
                 }
                 con.Close();
@@ -472,12 +473,13 @@ namespace HealthApp
                     }
                     else
                     {
+                        string id = txtid.Text;
                         Add();
                         ShowAll();
                         txtid.Focus();
                         ClearAll();
                         SelectLastRowsDataGrid();
-                        MergeData.Insert("RegOffice", txtid.Text);
+                        MergeData.Insert("RegOffice", id);
                     }
                 }
                 ShowAll();
@@ -495,12 +497,13 @@ namespace HealthApp
             {
                 if (!CheckAllEmptyOrNullData(txtid.Text))
                 {
+                    string id = txtid.Text;
                     Edit();
                     ClearAll();
                     txtid.Focus();
                     ShowAll();
                     SelectLastRowsDataGrid();
-                    MergeData.Update("RegOffice", DgvRegOffice.CurrentRow.Cells[1].Value.ToString());
+                    MergeData.Update("RegOffice", id);
                 }
             }
             catch (Exception)
@@ -520,7 +523,6 @@ namespace HealthApp
                 ClearAll();
                 txtid.Focus();
                 SelectLastRowsDataGrid();
-                MergeData.Delete("RegOffice", DgvRegOffice.CurrentRow.Cells[1].Value.ToString());
             }
             catch (Exception)
             {
@@ -548,6 +550,14 @@ namespace HealthApp
         private void BtnPrint_Click(object sender, EventArgs e)
         {
             Print();
+        }
+
+        private void BtnSearch_Click(object sender, EventArgs e)
+        {
+            if (cmbSearch.Text == "")
+                MessageBox.Show("لطفاً یکی از آیتم های مورد نظر را انتخاب کنید");
+            else if (cmbSearch.Text == "نام مرکز کاربردی")
+                SearchFunctionalName();
         }
 
         private void BtnFiltering_ValueChanged(object sender, EventArgs e)

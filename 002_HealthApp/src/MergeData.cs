@@ -86,6 +86,36 @@ namespace HealthApp
                 cmd.ExecuteNonQuery();
                 connection.Close();
             }
+            else if (tableName == "Customer")
+            {
+                cmd.CommandText = "select * from Customer where NationalCode=@Code";
+                cmd.Parameters.AddWithValue("@Code", code);
+                sda.SelectCommand = cmd;
+                sda.Fill(dt);
+                string Description = "INSERT Customer (ID, FullName, NationalCode, Mobile, Phone, Sex, Addresss) VALUES (" + dt.Rows[0][0].ToString() + ",N'" + Literal(dt.Rows[0][1]) + "',N'" + Literal(dt.Rows[0][2]) + "',N'" + Literal(dt.Rows[0][3]) + "',N'" + Literal(dt.Rows[0][4]) + "',N'" + Literal(dt.Rows[0][5]) + "',N'" + Literal(dt.Rows[0][6]) + "')";
+
+                cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
+                cmd.Parameters.AddWithValue("@Description", Description);
+
+                connection.Open();
+                cmd.ExecuteNonQuery();
+                connection.Close();
+            }
+            else if (tableName == "RegOffice")
+            {
+                cmd.CommandText = "select * from RegOffice where id=@Code";
+                cmd.Parameters.AddWithValue("@Code", code);
+                sda.SelectCommand = cmd;
+                sda.Fill(dt);
+                string Description = "INSERT RegOffice (id, FunctionalName) VALUES (" + dt.Rows[0][0].ToString() + ",N'" + Literal(dt.Rows[0][1]) + "')";
+
+                cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
+                cmd.Parameters.AddWithValue("@Description", Description);
+
+                connection.Open();
+                cmd.ExecuteNonQuery();
+                connection.Close();
+            }
         }
 
         /// <summary>
@@ -130,6 +160,36 @@ namespace HealthApp
                 cmd.ExecuteNonQuery();
                 connection.Close();
             }
+            else if (tableName == "Customer")
+            {
+                cmd.CommandText = "select * from Customer where NationalCode=@Code";
+                cmd.Parameters.AddWithValue("@Code", code);
+                sda.SelectCommand = cmd;
+                sda.Fill(dt);
+                string Description = "UPDATE Customer SET FullName=N'" + Literal(dt.Rows[0][1]) + "',NationalCode=N'" + Literal(dt.Rows[0][2]) + "',Mobile=N'" + Literal(dt.Rows[0][3]) + "',Phone=N'" + Literal(dt.Rows[0][4]) + "',Sex=N'" + Literal(dt.Rows[0][5]) + "',Addresss=N'" + Literal(dt.Rows[0][6]) + "' WHERE ID ='" + Literal(dt.Rows[0][0]) + "'";
+
+                cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
+                cmd.Parameters.AddWithValue("@Description", Description);
+
+                connection.Open();
+                cmd.ExecuteNonQuery();
+                connection.Close();
+            }
+            else if (tableName == "RegOffice")
+            {
+                cmd.CommandText = "select * from RegOffice where id=@Code";
+                cmd.Parameters.AddWithValue("@Code", code);
+                sda.SelectCommand = cmd;
+                sda.Fill(dt);
+                string Description = "UPDATE RegOffice SET FunctionalName=N'" + Literal(dt.Rows[0][1]) + "' WHERE id ='" + Literal(dt.Rows[0][0]) + "'";
+
+                cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
+                cmd.Parameters.AddWithValue("@Description", Description);
+
+                connection.Open();
+                cmd.ExecuteNonQuery();
+                connection.Close();
+            }
         }
 
         /// <summary>
@@ -156,6 +216,28 @@ namespace HealthApp
             else if (tableName == "SelfControl")
             {
                 string Description = "DELETE FROM SelfControl WHERE TrackingCode='" + Literal(code) + "'";
+
+                cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
+                cmd.Parameters.AddWithValue("@Description", Description);
+
+                connection.Open();
+                cmd.ExecuteNonQuery();
+                connection.Close();
+            }
+            else if (tableName == "Customer")
+            {
+                string Description = "DELETE FROM Customer WHERE NationalCode='" + Literal(code) + "'";
+
+                cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
+                cmd.Parameters.AddWithValue("@Description", Description);
+
+                connection.Open();
+                cmd.ExecuteNonQuery();
+                connection.Close();
+            }
+            else if (tableName == "RegOffice")
+            {
+                string Description = "DELETE FROM RegOffice WHERE id='" + Literal(code) + "'";
 
                 cmd.CommandText = "insert into NewChange(DescriptionQuery)values (@Description)";
                 cmd.Parameters.AddWithValue("@Description", Description);

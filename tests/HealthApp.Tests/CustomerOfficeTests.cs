@@ -322,6 +322,94 @@ namespace HealthApp.Tests
         }
 
         [Fact]
+        public void OfficeSearchButtonFindsTheExactNameAsF4Does()
+        {
+            string name = "دکمه " + Unique();
+            int id = Office(name);
+            Office(name + " دیگر");
+            OnForm<FrmRegOffice>(f =>
+            {
+                Ui.Get<CommandBarDropDownList>(f, "cmbSearch").Text = "نام مرکز کاربردی";
+                Ui.Get<CommandBarTextBox>(f, "txtSearch").Text = name;
+                Ui.Get<ToolStripButton>(Ui.Get<CommandBarButton>(f, "BtnSearch"), "button").PerformClick();
+                Assert.Equal(id.ToString(), Grid(f).Rows.Single().Cells[1].Value.ToString());
+            });
+        }
+
+        [Fact]
+        public void OfficeF10TurnsTheGridFilterOnAndShiftF10Off()
+        {
+            OnForm<FrmRegOffice>(f =>
+            {
+                Ui.Call(f, "FrmRegOffice_KeyDown", f, new KeyEventArgs(Keys.F10));
+                Assert.True(Grid(f).EnableFiltering);
+                Ui.Call(f, "FrmRegOffice_KeyDown", f, new KeyEventArgs(Keys.F10 | Keys.Shift));
+                Assert.False(Grid(f).EnableFiltering);
+            });
+        }
+
+        /// <summary>Two operators and two offices added, one of each edited and the other deleted, through the
+        /// buttons; the exported change log, imported where those rows are gone, gives the same rows.</summary>
+        [Fact]
+        public void CustomerAndOfficeChangesReplayFromTheExportedChangeLog()
+        {
+            Db.Scalar("delete from NewChange");
+            string kept = Unique(), gone = Unique(), office = "مرکز " + Unique();
+            OnForm<FrmCustomer>(f =>
+            {
+                foreach (string code in new[] { kept, gone })
+                {
+                    Ui.Call(f, "BtnGenerateMaxID_Click");
+                    FillCustomer(f, code, "متصدی " + code);
+                    Ui.Run(() => Ui.Call(f, "BtnAdd_Click"));
+                }
+                Row(f, 3, kept).IsCurrent = true;
+                Ui.Call(f, "DgvCustomer_MouseDoubleClick", Grid(f), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Box(f, "txtFullName").Text = "ویرایش " + kept;
+                Ui.Run(() => Ui.Call(f, "BtnEdit_Click"));
+                Tick(f, 3, gone);
+                Ui.Run(() => Ui.Call(f, "BtnDelete_Click"));
+            });
+            OnForm<FrmRegOffice>(f =>
+            {
+                foreach (string name in new[] { office, office + " حذف" })
+                {
+                    Ui.Call(f, "BtnGenerateMaxID_Click");
+                    Box(f, "txtFunctionalName").Text = name;
+                    Ui.Run(() => Ui.Call(f, "BtnAdd_Click"));
+                }
+                Row(f, 2, office).IsCurrent = true;
+                Ui.Call(f, "DgvRegOffice_MouseDoubleClick", Grid(f), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Box(f, "txtFunctionalName").Text = office + " ویرایش";
+                Ui.Run(() => Ui.Call(f, "BtnEdit_Click"));
+                Tick(f, 2, office + " حذف");
+                Ui.Run(() => Ui.Call(f, "BtnDelete_Click"));
+            });
+            Func<string> rows = () => string.Join("|", Db.Table("select * from Customer where NationalCode in (@p0, @p1)", kept, gone).Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)))
+                + "|" + string.Join("|", Db.Table("select * from RegOffice where FunctionalName like @p0", office + "%").Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+            string before = rows();
+            Assert.Contains("ویرایش " + kept, before);
+            Assert.Contains(office + " ویرایش", before);
+
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sql");
+            var export = new frmExport();
+            var import = new frmImport();
+            try
+            {
+                export.Show();
+                Ui.Run(() => Ui.Call(export, "BtnSelectFile_Click"), file: file);
+                Assert.Equal(new[] { "|تعداد 8 تغییر در فایل ذخیره شد" }, Ui.Run(() => Ui.Call(export, "BtnExport_Click")));
+                Db.Scalar("delete from Customer where NationalCode=@p0", kept);
+                Db.Scalar("delete from RegOffice where FunctionalName like @p0", office + "%");
+                import.Show();
+                Ui.Run(() => Ui.Call(import, "BtnSelectFile_Click"), file: file);
+                Assert.Equal(new[] { "|تعداد 8 تغییر وارد شد" }, Ui.Run(() => Ui.Call(import, "BtnImport_Click")));
+                Assert.Equal(before, rows());
+            }
+            finally { export.Dispose(); import.Dispose(); File.Delete(file); }
+        }
+
+        [Fact]
         public void OfficePrintShowsTheTickedRows()
         {
             string name = "چاپ " + Unique();

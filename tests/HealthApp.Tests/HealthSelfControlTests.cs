@@ -188,6 +188,26 @@ namespace HealthApp.Tests
         }
 
         [Fact]
+        public void F1AndF2SaveLogAndRefreshTheStatusAsTheButtonsDo()
+        {
+            Test(f =>
+            {
+                string tc = Unique();
+                Fill(f, tc);
+                C(f, "mskStartDate").Text = Shamsi(-90);
+                Ui.Run(() => Ui.Call(f, "FrmHealthSelfControl_KeyDown", f, new KeyEventArgs(Keys.F1)));
+                Assert.Equal(On, Record(tc)["Statuss"]);
+                Assert.Single(Db.Table("select id from NewChange where DescriptionQuery like @p0", "INSERT SelfControl % VALUES (" + tc + ",%").Rows);
+
+                Choose(f, tc);
+                C(f, "txtFullName").Text = "رضا " + tc;
+                Ui.Run(() => Ui.Call(f, "FrmHealthSelfControl_KeyDown", f, new KeyEventArgs(Keys.F2)));
+                Assert.Equal(new object[] { "رضا " + tc, On }, new[] { Record(tc)["FullName"], Record(tc)["Statuss"] });
+                Assert.Contains("FullName=N'رضا " + tc + "'", Assert.Single(Log(tc)));
+            });
+        }
+
+        [Fact]
         public void ClearEmptiesTheInputsAndShowAllReloads()
         {
             Test(f =>
@@ -230,6 +250,20 @@ namespace HealthApp.Tests
 
                 Pick(f, "cmbSearch", -1);
                 Assert.Equal(new[] { "|لطفاً یکی از آیتم های مورد نظر را انتخاب کنید" }, Ui.Run(() => Ui.Call(f, "BtnSearch_Click")));
+            });
+        }
+
+        [Fact]
+        public void F4FindsByTradeUnionNameAsTheButtonDoes()
+        {
+            string tc = Insert();
+            Insert();
+            Test(f =>
+            {
+                Pick(f, "cmbSearch", 3);
+                Ui.Get<CommandBarTextBox>(f, "txtSearch").Text = "صنف " + tc;
+                Ui.Call(f, "FrmHealthSelfControl_KeyDown", f, new KeyEventArgs(Keys.F4));
+                Assert.Equal(new[] { tc }, Shown(f));
             });
         }
 

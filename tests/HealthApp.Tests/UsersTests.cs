@@ -86,6 +86,53 @@ namespace HealthApp.Tests
         }
 
         [Fact]
+        public void DeleteAnsweredNoKeepsTheUserAndItsPermissions()
+        {
+            var form = Open();
+            try
+            {
+                string user = Unique("n");
+                for (int i = 0; Ui.Get<RadGridView>(form, "DgvManageUsers").RowCount <= 3; i++)
+                {
+                    Fill(form, user + i, "0912", "BtnBackUp");
+                    Ui.Run(() => Ui.Call(form, "BtnAdd_Click"));
+                }
+                Choose(form, user + 0);
+                Assert.Equal(new[] { "حذف|آیا می خواهید این را حذف کنید" }, Ui.Run(() => Ui.Call(form, "BtnDelete_Click"), DialogResult.No));
+                Assert.Equal(1, Db.Scalar("select count(*) from Users where UserNames=@p0", user + 0));
+                Assert.Equal(true, Db.Scalar("select BtnBackUp from Accesslevel where UserNames=@p0", user + 0));
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void ARenamedUserLogsInWithThePermissionsSet()
+        {
+            string user = Unique("r"), renamed = user + "x";
+            var form = Open();
+            try
+            {
+                Fill(form, user, "0912", "BtnRegCustomer");
+                Ui.Run(() => Ui.Call(form, "BtnAdd_Click"));
+                Choose(form, user);
+                Ui.Get<RadTextBox>(form, "txtUserNames").Text = renamed;
+                Ui.Get<RadCheckBox>(form, "chBtnBackUp").Checked = true;
+                Ui.Run(() => Ui.Call(form, "BtnEdit_Click"));
+            }
+            finally { form.Dispose(); }
+            var login = new FrmLogin();
+            try
+            {
+                Ui.Get<TextBox>(login, "txtUserName").Text = renamed;
+                Ui.Get<TextBox>(login, "txtPassword").Text = "pw-" + user;
+                Assert.Empty(Ui.Run(() => Ui.Call(login, "BtnLogin_Click")));
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+            finally { login.Dispose(); }
+            Assert.Equal(new[] { "BtnBackUp", "BtnRegCustomer" }, Flags.Where(f => (bool)typeof(AccessLevel).GetField(f).GetValue(null)).OrderBy(f => f));
+        }
+
+        [Fact]
         public void TheAdministratorIsNeverDeleted()
         {
             var form = Open();
