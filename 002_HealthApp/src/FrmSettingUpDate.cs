@@ -40,8 +40,7 @@ namespace HealthApp
             InitializeComponent();
         }
         /// <summary>
-        /// Changelog text. It is never cleared here, so each check appends to whatever earlier
-        /// checks built.
+        /// Changelog text, emptied at the start of each check and built by it.
         /// </summary>
         string txt = string.Empty;
         /// <summary>
@@ -65,6 +64,7 @@ namespace HealthApp
         /// </summary>
         private void CheckNewVersion(string applicationName, string updateVersionPath, string ChangeLogPath, string companyName)
         {
+            txt = string.Empty;
             // Creates the key if absent. It holds CheckInfo and Discription between runs.
             connectionKey = Registry.CurrentUser.CreateSubKey("software\\" + companyName);
             #region ConnectionBank
@@ -90,10 +90,10 @@ namespace HealthApp
                     {
                         // An Hours schedule matches only when the stored text equals the current
                         // time to the second in the current culture's long time format.
-                        if (reader["ScheduleType"].ToString() == "Hours" && reader["ScheduleTime"].ToString() == DateTime.Now.ToLongTimeString()) _Ok = true;
-                        else if (reader["ScheduleType"].ToString() == "Day") _Ok = true;
-                        else if (reader["ScheduleType"].ToString() == "Week" && DateTime.Now.DayOfWeek.ToString() == reader["ScheduleTime"].ToString()) _Ok = true;
-                        else if (reader["ScheduleType"].ToString() == "Month" && DateTime.Now.Day == int.Parse(reader["ScheduleTime"].ToString())) _Ok = true;
+                        if (reader["ScheduleType"].ToString() == "Hours (ساعت)" && reader["ScheduleTime"].ToString() == DateTime.Now.ToLongTimeString()) _Ok = true;
+                        else if (reader["ScheduleType"].ToString() == "Day (روز)") _Ok = true;
+                        else if (reader["ScheduleType"].ToString() == "Week (هفته)" && DateTime.Now.DayOfWeek.ToString() == reader["ScheduleTime"].ToString()) _Ok = true;
+                        else if (reader["ScheduleType"].ToString() == "Month (ماه)" && DateTime.Now.Day == int.Parse(reader["ScheduleTime"].ToString())) _Ok = true;
                     }
                     else _Ok = false;
                     // Every branch below reads columns from the open reader.
@@ -295,7 +295,7 @@ namespace HealthApp
         /// </summary>
         private void CheckOnlyNewVersion(string applicationName, string updateVersionPath, string ChangeLogPath, string companyName)
         {
-
+            txt = string.Empty;
             if (CheckInternetConnection())
             {
                 FileVersionInfo applicationPath = System.Diagnostics.FileVersionInfo.GetVersionInfo(Application.StartupPath + @"\" + applicationName + ".exe");
@@ -480,18 +480,16 @@ namespace HealthApp
             var ScheduleType = string.Empty;
             var ScheduleTime = string.Empty;
             if (rbtnEveryTime.IsChecked) ScheduleType = "EveryTime";
-            else if (rbtnCheckEvery.IsChecked)
-            {
-                ScheduleType = "CheckEvery";
-
-                // Hours stores the picker's display text. Week strips the Persian suffix, leaving
-                // the English day name that the weekly check compares with DayOfWeek. Day (index
-                // 1) stores an empty time.
-                if (cmbType.SelectedIndex == 0) ScheduleTime = dateTimePickerHours.Text;
-                else if (cmbType.SelectedIndex == 2) ScheduleTime = cmbWeek.Text.Replace("(شنبه)", "").Replace("(یکشنبه)", "").Replace("(دوشنبه)", "").Replace("(سه‌شنبه)", "").Replace("(چهارشنبه)", "").Replace("(پنج‌شنبه)", "").Replace("(جمعه)", "");
-                else if (cmbType.SelectedIndex == 3) ScheduleTime = integerInputMonth.Value.ToString();
-            }
+            else if (rbtnCheckEvery.IsChecked) ScheduleType = "CheckEvery";
             else ScheduleType = "Never";
+
+            // The time of the shown type is stored whatever the choice, since LoadSetting reads
+            // it back by that type. Hours stores the picker's display text. Week strips the
+            // Persian suffix, leaving the English day name that the weekly check compares with
+            // DayOfWeek. Day (index 1) stores an empty time.
+            if (cmbType.SelectedIndex == 0) ScheduleTime = dateTimePickerHours.Text;
+            else if (cmbType.SelectedIndex == 2) ScheduleTime = cmbWeek.Text.Replace("(شنبه)", "").Replace("(یکشنبه)", "").Replace("(دوشنبه)", "").Replace("(سه‌شنبه)", "").Replace("(چهارشنبه)", "").Replace("(پنج‌شنبه)", "").Replace("(جمعه)", "");
+            else if (cmbType.SelectedIndex == 3) ScheduleTime = integerInputMonth.Value.ToString();
             var S = string.Empty;
             if (rbtnNotify.IsChecked) S = "Notify";
             else S = "Automatically";

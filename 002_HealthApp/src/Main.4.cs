@@ -184,9 +184,10 @@ namespace HealthApp
             frmBuySubscription.ShowDialog();
         }
 
-        /// <summary>Nothing in the files says what "Customize Pro" opens; the button does nothing yet.</summary>
+        /// <summary>A customised version is ordered from the maker, on the company's page.</summary>
         private void BtnCustomizePro_Click(object sender, EventArgs e)
         {
+            BtnCompanyLink_Click(sender, e);
         }
 
         private void BtnAbout_Click(object sender, EventArgs e)

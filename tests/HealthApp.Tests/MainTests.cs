@@ -185,13 +185,13 @@ namespace HealthApp.Tests
                     Ui.Run(() => Ui.Call(main, s.Key), DialogResult.No, other: f => { opened.Add(f.GetType()); f.Close(); });
                     Assert.True(opened.FirstOrDefault() == s.Value, s.Key + " opened " + opened.FirstOrDefault());
                 }
-                foreach (string host in new[] { "BtnNotePad_Click", "BtnCalculator_Click", "BtnCompanyLink_Click" })
+                foreach (string host in new[] { "BtnNotePad_Click", "BtnCalculator_Click", "BtnCompanyLink_Click", "BtnCustomizePro_Click" })
                     Ui.Call(main, host);
             });
-            for (int i = 0; i < 50 && File.ReadAllLines(log).Length < 3; i++) System.Threading.Thread.Sleep(100);
+            for (int i = 0; i < 50 && File.ReadAllLines(log).Length < 4; i++) System.Threading.Thread.Sleep(100);
             var started = File.ReadAllLines(log).Select(l => l.Split(' ')[0]).OrderBy(l => l);
             File.Delete(log);
-            Assert.Equal(new[] { "calc", "notepad", "xdg-open" }, started);
+            Assert.Equal(new[] { "calc", "notepad", "xdg-open", "xdg-open" }, started);
         }
     }
 }

@@ -257,6 +257,75 @@ namespace HealthApp.Tests
             finally { form.Dispose(); }
         }
 
+        /// <summary>A weekly schedule saved by the form for today lets the check run; one for tomorrow does not.</summary>
+        [Fact]
+        public void SettingUpDateScheduledCheckRunsOnItsDayOnly()
+        {
+            Source("1.0.0.1", "هفته " + Stamp);
+            Db.Scalar("update UpdateSetting set CheckForUpdate=1, EnableNotification=0 where Id=1");
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            string Checked(int daysAhead)
+            {
+                var form = new FrmSettingUpDate();
+                try
+                {
+                    Ui.Run(() => { form.Show(); Ui.Pump(); });
+                    Ui.Get<RadRadioButton>(form, "rbtnCheckEvery").IsChecked = true;
+                    Ui.Get<RadDropDownList>(form, "cmbType").SelectedIndex = 2;
+                    Ui.Get<RadDropDownList>(form, "cmbWeek").SelectedIndex = ((int)DateTime.Now.AddDays(daysAhead).DayOfWeek + 1) % 7;
+                    Ui.Run(() => Ui.Call(form, "BtnSave_Click"));
+                }
+                finally { form.Dispose(); }
+                form = new FrmSettingUpDate();
+                try
+                {
+                    Ui.Run(() => { form.Show(); Ui.Pump(); Ui.Call(form, "BtnCheckNewVersion_Click"); Ui.Pump(); });
+                    return Ui.Get<Control>(form, "lblNewVersion").Text;
+                }
+                finally { form.Dispose(); }
+            }
+            try
+            {
+                Assert.Equal("1.0.0.1", Checked(0));
+                Assert.Equal(".............", Checked(1));
+            }
+            finally
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToList()) f.Dispose();
+                Clean();
+            }
+        }
+
+        /// <summary>Every time and never are saved with the type and time shown, and the screen opens on them again.</summary>
+        [Fact]
+        public void SettingUpDateOpensAgainOnWhatWasSaved()
+        {
+            foreach (var saved in new[] { ("rbtnEveryTime", 0), ("rbtnNeverCheck", 3) })
+            {
+                var form = new FrmSettingUpDate();
+                try
+                {
+                    Ui.Run(() => { form.Show(); Ui.Pump(); });
+                    Ui.Get<RadRadioButton>(form, saved.Item1).IsChecked = true;
+                    Ui.Get<RadDropDownList>(form, "cmbType").SelectedIndex = saved.Item2;
+                    Ui.Get<DateTimePicker>(form, "dateTimePickerHours").Value = DateTime.Today.AddHours(9.5);
+                    Ui.Get<NumericUpDown>(form, "integerInputMonth").Value = 12;
+                    Ui.Run(() => Ui.Call(form, "BtnSave_Click"));
+                }
+                finally { form.Dispose(); }
+                form = new FrmSettingUpDate();
+                try
+                {
+                    Assert.Empty(Ui.Run(() => { form.Show(); Ui.Pump(); }));
+                    Assert.True(Ui.Get<RadRadioButton>(form, saved.Item1).IsChecked);
+                    Assert.Equal(saved.Item2, Ui.Get<RadDropDownList>(form, "cmbType").SelectedIndex);
+                    Assert.Equal(saved.Item2 == 0 ? "09:30" : "12", saved.Item2 == 0 ? Ui.Get<DateTimePicker>(form, "dateTimePickerHours").Value.ToString("HH:mm") : Ui.Get<NumericUpDown>(form, "integerInputMonth").Value.ToString());
+                }
+                finally { form.Dispose(); }
+            }
+        }
+
+        /// <summary>"Check" and then "Check now" in one window show and store the newer version's entry once.</summary>
         [Fact]
         public void SettingUpDateCheckShowsTheChangeLogOfTheNewerVersion()
         {
@@ -267,12 +336,13 @@ namespace HealthApp.Tests
             var form = new FrmSettingUpDate();
             try
             {
-                Ui.Run(() => { form.Show(); Ui.Pump(); Ui.Call(form, "BtnCheckNewVersion_Click"); Ui.Pump(); });
+                Ui.Run(() => { form.Show(); Ui.Pump(); Ui.Call(form, "BtnCheck_Click"); Ui.Call(form, "BtnCheckNewVersion_Click"); Ui.Pump(); });
                 Assert.Equal("1.0.0.1", Ui.Get<Control>(form, "lblNewVersion").Text);
                 var log = Application.OpenForms.OfType<frmChangeLog>().Single(f => !before.Contains(f));
-                Assert.Contains("جدید " + union, Ui.Get<RadTextBox>(log, "txtChangeLog").Text);
+                int Times(string text) => text.Split(new[] { "جدید " + union }, StringSplitOptions.None).Length - 1;
+                Assert.Equal(1, Times(Ui.Get<RadTextBox>(log, "txtChangeLog").Text));
                 Assert.DoesNotContain("old", Ui.Get<RadTextBox>(log, "txtChangeLog").Text);
-                Assert.Contains("جدید " + union, (string)Registry.CurrentUser.CreateSubKey(@"software\EVNOZA").GetValue("Discription"));
+                Assert.Equal(1, Times((string)Registry.CurrentUser.CreateSubKey(@"software\EVNOZA").GetValue("Discription")));
             }
             finally
             {
