@@ -92,7 +92,7 @@ namespace HealthApp.Tests
             try
             {
                 string user = Unique("n");
-                for (int i = 0; Ui.Get<RadGridView>(form, "DgvManageUsers").RowCount <= 3; i++)
+                for (int i = 0; i == 0 || Ui.Get<RadGridView>(form, "DgvManageUsers").RowCount <= 3; i++)
                 {
                     Fill(form, user + i, "0912", "BtnBackUp");
                     Ui.Run(() => Ui.Call(form, "BtnAdd_Click"));
