@@ -259,7 +259,7 @@ namespace Update
                                 script = sr.ReadToEnd();
 
                             }
-                            script = script.Replace("use[" + _databaseName + "]", "use[" + _databasePath + "]");
+                            script = script.Replace("use[" + _databaseName + "]", "use[" + DBname + "]");
                             System.IO.File.WriteAllText(f, script);
                         }
                         Process Process = new Process();
@@ -269,10 +269,15 @@ namespace Update
                         if (_instance == ".")
                             StartInfo.Arguments = "-d \"" + _databaseName + "\" -s . -i \"" + f + "\"";
 
-                        StartInfo.Arguments = "-d \"" + _databaseName + "\" -S \"" + _instance + "\" -i \"" + f + "\"";
+                        StartInfo.Arguments = "-b -d \"" + (string.IsNullOrEmpty(DBname) ? _databaseName : DBname) + "\" -S \"" + _instance + "\" -i \"" + f + "\"";
                         Process.StartInfo = StartInfo;
                         Process.Start();
                         Process.WaitForExit();
+                        if (Process.ExitCode != 0)
+                        {
+                            MessageBox.Show("خطا در اجرای اسکریپت پایگاه داده");
+                            return;
+                        }
                         System.IO.File.Delete(f);
 
                     }
@@ -370,7 +375,7 @@ namespace Update
                     }
                     else
                     {
-                        Process.Start(file);
+                        Process.Start(file)?.WaitForExit();
                     }
                 }
             }
