@@ -114,7 +114,8 @@ namespace HealthApp
             }
             catch (Exception ex)
             {
-
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -164,6 +165,8 @@ namespace HealthApp
             }
             catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -203,6 +206,8 @@ namespace HealthApp
             }
             catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
