@@ -22,14 +22,12 @@ namespace HealthApp
             try
             {
                 var adate = new PersianCalendar();
-                // DateTime.Parse reads the Shamsi text as plain year, month and day numbers, and
+                // ShamsiTextToDate splits the Shamsi text into year, month and day numbers, and
                 // PersianCalendar.ToDateTime then treats them as Persian, so both sides are
                 // compared as Persian dates. A text that doesn't parse throws, and the empty catch
                 // leaves the dates untouched.
-                var dt1 = DateTime.Parse(mskStartDate.Text);
-                var dt2 = DateTime.Parse(lblShamsiDate.Text);
-                var time1 = adate.ToDateTime(dt1.Year, dt1.Month, dt1.Day, dt1.Hour, dt1.Minute, dt1.Second, dt1.Millisecond);
-                var time2 = adate.ToDateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, dt2.Minute, dt2.Second, dt2.Millisecond);
+                var time1 = ShamsiTextToDate(mskStartDate.Text);
+                var time2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                 // When the start date is today the installment dates are counted from now;
                 // otherwise they are counted from the date already in the first date box.
@@ -128,10 +126,9 @@ namespace HealthApp
 
                     if (mskStartDate.Text.Length == 10)
                     {
-                        var dtStart = DateTime.Parse(mskStartDate.Text);
                         // End date is the same month and day one year later, for example
                         // 1402/05/10 gives 1403/05/10. Only a 10-character date is used.
-                        mskEndDate.Text = (dtStart.Year + 1).ToString("0000") + "/" + dtStart.Month.ToString("00") + "/" + dtStart.Day.ToString("00");
+                        mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
                     }
                 }
                 if (rbCash.IsChecked)
@@ -143,14 +140,10 @@ namespace HealthApp
 
                     if (mskStartDate.Text.Length == 10)
                     {
-                        var dtStart = DateTime.Parse(mskStartDate.Text);
-                        mskEndDate.Text = (dtStart.Year + 1).ToString("0000") + "/" + dtStart.Month.ToString("00") + "/" + dtStart.Day.ToString("00");
+                        mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
                     }
-                    var adate = new PersianCalendar();
-                    var dt1 = DateTime.Parse(mskStartDate.Text);
-                    var dt2 = DateTime.Parse(lblShamsiDate.Text);
-                    var time1 = adate.ToDateTime(dt1.Year, dt1.Month, dt1.Day, dt1.Hour, dt1.Minute, dt1.Second, dt1.Millisecond);
-                    var time2 = adate.ToDateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, dt2.Minute, dt2.Second, dt2.Millisecond);
+                    var time1 = ShamsiTextToDate(mskStartDate.Text);
+                    var time2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                     if (time1 == time2)
                     {
@@ -166,10 +159,8 @@ namespace HealthApp
                     // The comparison uses the start date as it was before the line below
                     // overwrites it with today.
                     var adate = new PersianCalendar();
-                    var dt1 = DateTime.Parse(mskStartDate.Text);
-                    var dt2 = DateTime.Parse(lblShamsiDate.Text);
-                    var time1 = adate.ToDateTime(dt1.Year, dt1.Month, dt1.Day, dt1.Hour, dt1.Minute, dt1.Second, dt1.Millisecond);
-                    var time2 = adate.ToDateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, dt2.Minute, dt2.Second, dt2.Millisecond);
+                    var time1 = ShamsiTextToDate(mskStartDate.Text);
+                    var time2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                     mskStartDate.Text = Gp20AppCode.DateTimes.MyDateTime.ShamsiDate();
 
@@ -283,10 +274,8 @@ namespace HealthApp
             try
             {
                 var adate = new PersianCalendar();
-                var dt1 = DateTime.Parse(mskStartDate.Text);
-                var dt2 = DateTime.Parse(lblShamsiDate.Text);
-                var time1 = adate.ToDateTime(dt1.Year, dt1.Month, dt1.Day, dt1.Hour, dt1.Minute, dt1.Second, dt1.Millisecond);
-                var time2 = adate.ToDateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, dt2.Minute, dt2.Second, dt2.Millisecond);
+                var time1 = ShamsiTextToDate(mskStartDate.Text);
+                var time2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                 if (time1 == time2)
                 {
@@ -390,11 +379,8 @@ namespace HealthApp
             #region Pay void
             try
             {
-                var adate = new PersianCalendar();
-                var dt1 = DateTime.Parse(mskStartDate.Text);
-                var dt2 = DateTime.Parse(lblShamsiDate.Text);
-                var time1 = adate.ToDateTime(dt1.Year, dt1.Month, dt1.Day, dt1.Hour, dt1.Minute, dt1.Second, dt1.Millisecond);
-                var time2 = adate.ToDateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, dt2.Minute, dt2.Second, dt2.Millisecond);
+                var time1 = ShamsiTextToDate(mskStartDate.Text);
+                var time2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                 if (time1 == time2)
                 {
@@ -440,10 +426,8 @@ namespace HealthApp
                 cmbNumberInstallmentsPaid.Enabled = true;
 
                 var adate = new PersianCalendar();
-                var dt1 = DateTime.Parse(mskStartDate.Text);
-                var dt2 = DateTime.Parse(lblShamsiDate.Text);
-                var time1 = adate.ToDateTime(dt1.Year, dt1.Month, dt1.Day, dt1.Hour, dt1.Minute, dt1.Second, dt1.Millisecond);
-                var time2 = adate.ToDateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, dt2.Minute, dt2.Second, dt2.Millisecond);
+                var time1 = ShamsiTextToDate(mskStartDate.Text);
+                var time2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                 if (time1 == time2)
                 {
@@ -523,6 +507,11 @@ namespace HealthApp
         #endregion
 
         #region Common Methods
+        private static DateTime ShamsiTextToDate(string text)
+        {
+            var parts = text.Split('/');
+            return pc.ToDateTime(Convert.ToInt32(parts[0]), Convert.ToInt32(parts[1]), Convert.ToInt32(parts[2]), 0, 0, 0, 0);
+        }
         /// <summary>
         /// Marks records inactive through the EditStatuss procedure, passing today's Shamsi date as
         /// the end date.
@@ -545,14 +534,18 @@ namespace HealthApp
 
                 cmd.ExecuteNonQuery();
 
-                // If ExecuteNonQuery throws, this Close is skipped and the connection stays open
-                // for the next call.
+                // If ExecuteNonQuery throws, this Close is skipped and the finally below closes
+                // the connection.
                 con.Close();
 
 
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                con.Close();
             }
             #endregion
         }
@@ -606,6 +599,10 @@ namespace HealthApp
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                con.Close();
             }
             #endregion
         }
