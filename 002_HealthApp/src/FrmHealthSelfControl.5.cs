@@ -153,9 +153,9 @@ namespace HealthApp
                     // The grid is reloaded even when validation fails or a duplicate is found.
                     ShowAll();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // ignored
+                    MessageBox.Show(ex.Message);
                 }
             }
             // F2 saves edits to the current record, using the same field checks as F1 but no
@@ -181,9 +181,9 @@ namespace HealthApp
                         MergeData.Update("SelfControl", trackingCode);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // ignored
+                    MessageBox.Show(ex.Message);
                 }
 
                 ShowAll();
@@ -371,12 +371,8 @@ namespace HealthApp
                         mskDateFour.Text = GetShamsi(date2.AddDays(90));
                     }
                     //تاریخ یک
-                    var end = DateTime.Parse(mskDateOne.Text);
-                    var ask = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd = pc.ToDateTime(end.Year, end.Month, end.Day, end.Hour, end.Minute,
-                        end.Second, end.Millisecond);
-                    var myDateAsk = pc.ToDateTime(ask.Year, ask.Month, ask.Day, ask.Hour, ask.Minute,
-                        ask.Second, ask.Millisecond);
+                    var myDateEnd = date2;
+                    var myDateAsk = ShamsiTextToDate(lblShamsiDate.Text);
                     // Status index 1 means the due date is today or already past. Index 0 means it
                     // is still ahead.
                     if (myDateEnd <= myDateAsk)
@@ -391,12 +387,8 @@ namespace HealthApp
                         cmbStatus.SelectedIndex = 0;
                     }
                     //تاریخ دو
-                    var end2 = DateTime.Parse(mskDateTwo.Text);
-                    var ask2 = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd2 = pc.ToDateTime(end2.Year, end2.Month, end2.Day, end2.Hour, end2.Minute,
-                        end2.Second, end2.Millisecond);
-                    var myDateAsk2 = pc.ToDateTime(ask2.Year, ask2.Month, ask2.Day, ask2.Hour, ask2.Minute,
-                        ask2.Second, ask2.Millisecond);
+                    var myDateEnd2 = ShamsiTextToDate(mskDateTwo.Text);
+                    var myDateAsk2 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (myDateEnd2 <= myDateAsk2)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -406,12 +398,8 @@ namespace HealthApp
                         cmbStatus.SelectedIndex = 0;
                     }
                     //تاریخ سه
-                    var end3 = DateTime.Parse(mskDateThree.Text);
-                    var ask3 = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd3 = pc.ToDateTime(end3.Year, end3.Month, end3.Day, end3.Hour, end3.Minute,
-                        end3.Second, end3.Millisecond);
-                    var myDateAsk3 = pc.ToDateTime(ask3.Year, ask3.Month, ask3.Day, ask3.Hour, ask3.Minute,
-                        ask3.Second, ask3.Millisecond);
+                    var myDateEnd3 = ShamsiTextToDate(mskDateThree.Text);
+                    var myDateAsk3 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (myDateEnd3 <= myDateAsk3)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -421,12 +409,8 @@ namespace HealthApp
                         cmbStatus.SelectedIndex = 0;
                     }
                     //تاریخ چهار
-                    var end4 = DateTime.Parse(mskDateFour.Text);
-                    var ask4 = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd4 = pc.ToDateTime(end4.Year, end4.Month, end4.Day, end4.Hour, end4.Minute,
-                        end4.Second, end4.Millisecond);
-                    var myDateAsk4 = pc.ToDateTime(ask4.Year, ask4.Month, ask4.Day, ask4.Hour, ask4.Minute,
-                        ask4.Second, ask4.Millisecond);
+                    var myDateEnd4 = ShamsiTextToDate(mskDateFour.Text);
+                    var myDateAsk4 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (myDateEnd4 <= myDateAsk4)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -452,23 +436,18 @@ namespace HealthApp
                 {
                     if (mskStartDate.MaskCompleted)
                     {
-                        var startMask = DateTime.Parse(mskStartDate.Text);
+                        var startMask = ShamsiTextToDate(mskStartDate.Text);
                         // The end date keeps the month and day and adds one Shamsi year. For
                         // example, 1402/03/10 gives 1403/03/10. Assigning mskEndDate raises
                         // mskEndDate_TextChanged as well.
                         if (mskStartDate.Text.Length == 10)
                         {
-                            mskEndDate.Text = (startMask.Year + 1).ToString("0000") + @"/" +
-                                              startMask.Month.ToString("00") + @"/" +
-                                              startMask.Day.ToString("00");
+                            mskEndDate.Text = (pc.GetYear(startMask) + 1).ToString("0000") + @"/" +
+                                              pc.GetMonth(startMask).ToString("00") + @"/" +
+                                              pc.GetDayOfMonth(startMask).ToString("00");
                         }
-                        var pc = new PersianCalendar();
-                        var end = DateTime.Parse(mskEndDate.Text);
-                        var ask = DateTime.Parse(lblShamsiDate.Text);
-                        var myDateEnd = pc.ToDateTime(end.Year, end.Month, end.Day, end.Hour, end.Minute,
-                            end.Second, end.Millisecond);
-                        var myDateAsk = pc.ToDateTime(ask.Year, ask.Month, ask.Day, ask.Hour, ask.Minute,
-                            ask.Second, ask.Millisecond);
+                        var myDateEnd = ShamsiTextToDate(mskEndDate.Text);
+                        var myDateAsk = ShamsiTextToDate(lblShamsiDate.Text);
                         // If the yearly end date is today or past, the status becomes index 1 and
                         // the first installment date is reset to the start date.
                         if (myDateEnd <= myDateAsk)
@@ -526,12 +505,8 @@ namespace HealthApp
                         }
                         // Same overwrite order as in mskDateOne_TextChanged: the status reflects
                         // the last date that parses.
-                        var end = DateTime.Parse(mskDateOne.Text);
-                        var ask = DateTime.Parse(lblShamsiDate.Text);
-                        var myDateEnd = pc.ToDateTime(end.Year, end.Month, end.Day, end.Hour, end.Minute,
-                            end.Second, end.Millisecond);
-                        var myDateAsk = pc.ToDateTime(ask.Year, ask.Month, ask.Day, ask.Hour, ask.Minute,
-                            ask.Second, ask.Millisecond);
+                        var myDateEnd = ShamsiTextToDate(mskDateOne.Text);
+                        var myDateAsk = ShamsiTextToDate(lblShamsiDate.Text);
                         if (myDateEnd <= myDateAsk)
                         {
                             cmbStatus.SelectedIndex = 1;
@@ -542,14 +517,8 @@ namespace HealthApp
                             cmbStatus.SelectedIndex = 0;
                         }
 
-                        var end2 = DateTime.Parse(mskDateTwo.Text);
-                        var ask2 = DateTime.Parse(lblShamsiDate.Text);
-                        var myDateEnd2 = pc.ToDateTime(end2.Year, end2.Month, end2.Day, end2.Hour, end2.Minute,
-                            end2.Second,
-                            end2.Millisecond);
-                        var myDateAsk2 = pc.ToDateTime(ask2.Year, ask2.Month, ask2.Day, ask2.Hour, ask2.Minute,
-                            ask2.Second,
-                            ask2.Millisecond);
+                        var myDateEnd2 = ShamsiTextToDate(mskDateTwo.Text);
+                        var myDateAsk2 = ShamsiTextToDate(lblShamsiDate.Text);
                         if (myDateEnd2 <= myDateAsk2)
                         {
                             cmbStatus.SelectedIndex = 1;
@@ -558,14 +527,8 @@ namespace HealthApp
                         {
                             cmbStatus.SelectedIndex = 0;
                         }
-                        var end3 = DateTime.Parse(mskDateThree.Text);
-                        var ask3 = DateTime.Parse(lblShamsiDate.Text);
-                        var myDateEnd3 = pc.ToDateTime(end3.Year, end3.Month, end3.Day, end3.Hour, end3.Minute,
-                            end3.Second,
-                            end3.Millisecond);
-                        var myDateAsk3 = pc.ToDateTime(ask3.Year, ask3.Month, ask3.Day, ask3.Hour, ask3.Minute,
-                            ask3.Second,
-                            ask3.Millisecond);
+                        var myDateEnd3 = ShamsiTextToDate(mskDateThree.Text);
+                        var myDateAsk3 = ShamsiTextToDate(lblShamsiDate.Text);
                         if (myDateEnd3 <= myDateAsk3)
                         {
                             cmbStatus.SelectedIndex = 1;
@@ -575,14 +538,8 @@ namespace HealthApp
                             cmbStatus.SelectedIndex = 0;
                         }
 
-                        var end4 = DateTime.Parse(mskDateFour.Text);
-                        var ask4 = DateTime.Parse(lblShamsiDate.Text);
-                        var myDateEnd4 = pc.ToDateTime(end4.Year, end4.Month, end4.Day, end4.Hour, end4.Minute,
-                            end4.Second,
-                            end4.Millisecond);
-                        var myDateAsk4 = pc.ToDateTime(ask4.Year, ask4.Month, ask4.Day, ask4.Hour, ask4.Minute,
-                            ask4.Second,
-                            ask4.Millisecond);
+                        var myDateEnd4 = ShamsiTextToDate(mskDateFour.Text);
+                        var myDateAsk4 = ShamsiTextToDate(lblShamsiDate.Text);
                         if (myDateEnd4 <= myDateAsk4)
                         {
                             cmbStatus.SelectedIndex = 1;
@@ -622,19 +579,14 @@ namespace HealthApp
             {
                 // The end date is checked first. The four installment dates then overwrite that
                 // status in order, so in installment mode the latest valid date wins.
-                var persion = new PersianCalendar();
                 if (mskEndDate.MaskCompleted)
                 {
                     // Only a full yyyy/MM/dd value is compared. Shorter text skips straight to the
                     // installment checks.
                     if (mskEndDate.Text.Length == 10)
                     {
-                        var end = DateTime.Parse(mskEndDate.Text);
-                        var ask = DateTime.Parse(lblShamsiDate.Text);
-                        var myDateEnd = persion.ToDateTime(end.Year, end.Month, end.Day, end.Hour, end.Minute,
-                            end.Second, end.Millisecond);
-                        var myDateAsk = persion.ToDateTime(ask.Year, ask.Month, ask.Day, ask.Hour, ask.Minute,
-                            ask.Second, ask.Millisecond);
+                        var myDateEnd = ShamsiTextToDate(mskEndDate.Text);
+                        var myDateAsk = ShamsiTextToDate(lblShamsiDate.Text);
                         if (myDateEnd <= myDateAsk)
                         {
                             cmbStatus.SelectedIndex = 1;
@@ -646,12 +598,8 @@ namespace HealthApp
                     }
 
                     //تاریخ یک
-                    var end1 = DateTime.Parse(mskDateOne.Text);
-                    var ask1 = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd1 = persion.ToDateTime(end1.Year, end1.Month, end1.Day, end1.Hour, end1.Minute,
-                        end1.Second, end1.Millisecond);
-                    var myDateAsk1 = persion.ToDateTime(ask1.Year, ask1.Month, ask1.Day, ask1.Hour, ask1.Minute,
-                        ask1.Second, ask1.Millisecond);
+                    var myDateEnd1 = ShamsiTextToDate(mskDateOne.Text);
+                    var myDateAsk1 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (myDateEnd1 <= myDateAsk1)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -664,12 +612,8 @@ namespace HealthApp
                         cmbStatus.SelectedIndex = 0;
                     }
                     //تاریخ دو
-                    var end2 = DateTime.Parse(mskDateTwo.Text);
-                    var ask2 = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd2 = persion.ToDateTime(end2.Year, end2.Month, end2.Day, end2.Hour, end2.Minute,
-                        end2.Second, end2.Millisecond);
-                    var myDateAsk2 = persion.ToDateTime(ask2.Year, ask2.Month, ask2.Day, ask2.Hour, ask2.Minute,
-                        ask2.Second, ask2.Millisecond);
+                    var myDateEnd2 = ShamsiTextToDate(mskDateTwo.Text);
+                    var myDateAsk2 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (myDateEnd2 <= myDateAsk2)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -679,12 +623,8 @@ namespace HealthApp
                         cmbStatus.SelectedIndex = 0;
                     }
                     //تاریخ سه
-                    var end3 = DateTime.Parse(mskDateThree.Text);
-                    var ask3 = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd3 = persion.ToDateTime(end3.Year, end3.Month, end3.Day, end3.Hour, end3.Minute,
-                        end3.Second, end3.Millisecond);
-                    var myDateAsk3 = persion.ToDateTime(ask3.Year, ask3.Month, ask3.Day, ask3.Hour, ask3.Minute,
-                        ask3.Second, ask3.Millisecond);
+                    var myDateEnd3 = ShamsiTextToDate(mskDateThree.Text);
+                    var myDateAsk3 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (myDateEnd3 <= myDateAsk3)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -694,12 +634,8 @@ namespace HealthApp
                         cmbStatus.SelectedIndex = 0;
                     }
                     //تاریخ چهار
-                    var end4 = DateTime.Parse(mskDateFour.Text);
-                    var ask4 = DateTime.Parse(lblShamsiDate.Text);
-                    var myDateEnd4 = persion.ToDateTime(end4.Year, end4.Month, end4.Day, end4.Hour, end4.Minute,
-                        end4.Second, end4.Millisecond);
-                    var myDateAsk4 = persion.ToDateTime(ask4.Year, ask4.Month, ask4.Day, ask4.Hour, ask4.Minute,
-                        ask4.Second, ask4.Millisecond);
+                    var myDateEnd4 = ShamsiTextToDate(mskDateFour.Text);
+                    var myDateAsk4 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (myDateEnd4 <= myDateAsk4)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -773,13 +709,8 @@ namespace HealthApp
             {
                 // A parse failure on any date, such as an empty or placeholder value, ends the
                 // checks at the catch and keeps the status set so far.
-                var persion = new PersianCalendar();
-                var end1 = DateTime.Parse(mskDateOne.Text);
-                var ask1 = DateTime.Parse(lblShamsiDate.Text);
-                var myDateEnd1 = persion.ToDateTime(end1.Year, end1.Month, end1.Day, end1.Hour, end1.Minute,
-                    end1.Second, end1.Millisecond);
-                var myDateAsk1 = persion.ToDateTime(ask1.Year, ask1.Month, ask1.Day, ask1.Hour, ask1.Minute,
-                    ask1.Second, ask1.Millisecond);
+                var myDateEnd1 = ShamsiTextToDate(mskDateOne.Text);
+                var myDateAsk1 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (myDateEnd1 <= myDateAsk1)
                 {
                     cmbStatus.SelectedIndex = 1;
@@ -790,12 +721,8 @@ namespace HealthApp
                     cmbStatus.SelectedIndex = 0;
                 }
                 //تاریخ دو
-                var end2 = DateTime.Parse(mskDateTwo.Text);
-                var ask2 = DateTime.Parse(lblShamsiDate.Text);
-                var myDateEnd2 = persion.ToDateTime(end2.Year, end2.Month, end2.Day, end2.Hour, end2.Minute,
-                    end2.Second, end2.Millisecond);
-                var myDateAsk2 = persion.ToDateTime(ask2.Year, ask2.Month, ask2.Day, ask2.Hour, ask2.Minute,
-                    ask2.Second, ask2.Millisecond);
+                var myDateEnd2 = ShamsiTextToDate(mskDateTwo.Text);
+                var myDateAsk2 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (myDateEnd2 <= myDateAsk2)
                 {
                     cmbStatus.SelectedIndex = 1;
@@ -805,12 +732,8 @@ namespace HealthApp
                     cmbStatus.SelectedIndex = 0;
                 }
                 //تاریخ سه
-                var end3 = DateTime.Parse(mskDateThree.Text);
-                var ask3 = DateTime.Parse(lblShamsiDate.Text);
-                var myDateEnd3 = persion.ToDateTime(end3.Year, end3.Month, end3.Day, end3.Hour, end3.Minute,
-                    end3.Second, end3.Millisecond);
-                var myDateAsk3 = persion.ToDateTime(ask3.Year, ask3.Month, ask3.Day, ask3.Hour, ask3.Minute,
-                    ask3.Second, ask3.Millisecond);
+                var myDateEnd3 = ShamsiTextToDate(mskDateThree.Text);
+                var myDateAsk3 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (myDateEnd3 <= myDateAsk3)
                 {
                     cmbStatus.SelectedIndex = 1;
@@ -820,12 +743,8 @@ namespace HealthApp
                     cmbStatus.SelectedIndex = 0;
                 }
                 //تاریخ چهار
-                var end4 = DateTime.Parse(mskDateFour.Text);
-                var ask4 = DateTime.Parse(lblShamsiDate.Text);
-                var myDateEnd4 = persion.ToDateTime(end4.Year, end4.Month, end4.Day, end4.Hour, end4.Minute,
-                    end4.Second, end4.Millisecond);
-                var myDateAsk4 = persion.ToDateTime(ask4.Year, ask4.Month, ask4.Day, ask4.Hour, ask4.Minute,
-                    ask4.Second, ask4.Millisecond);
+                var myDateEnd4 = ShamsiTextToDate(mskDateFour.Text);
+                var myDateAsk4 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (myDateEnd4 <= myDateAsk4)
                 {
                     cmbStatus.SelectedIndex = 1;
