@@ -25,20 +25,16 @@ namespace HealthApp
             {
                 if (mskDateTwo.MaskCompleted)
                 {
-                    // Each masked text is parsed as an ordinary DateTime. Its year, month and day
-                    // are then treated as Persian calendar fields. For example, "1402/05/10" gives
+                    // Each masked text is split into its year, month and day, which are treated as
+                    // Persian calendar fields. For example, "1402/05/10" gives
                     // Year 1402, Month 5, Day 10, which PersianCalendar turns into the matching
                     // Gregorian instant.
-                    PersianCalendar p = new PersianCalendar();
-                    // Under a Gregorian culture, a Persian date whose day does not exist in the
-                    // Gregorian month of the same number fails here. For example, 1402/02/30 fails
-                    // because February has no 30th day, and the whole handler stops.
-                    DateTime d1 = DateTime.Parse(mskDateOne.Text);
+                    // The fields are read straight from the text, so a Persian date such as
+                    // 1402/02/30 is accepted even though February has no 30th day.
                     // lblShamsiDate must hold today's date in the same yyyy/MM/dd form, or every
                     // comparison below throws.
-                    DateTime d2 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt1 = p.ToDateTime(d1.Year, d1.Month, d1.Day, d1.Hour, d1.Minute, d1.Second, d1.Millisecond);
-                    DateTime dt2 = p.ToDateTime(d2.Year, d2.Month, d2.Day, d2.Hour, d2.Minute, d2.Second, d2.Millisecond);
+                    DateTime dt1 = ShamsiTextToDate(mskDateOne.Text);
+                    DateTime dt2 = ShamsiTextToDate(lblShamsiDate.Text);
                     // A date on or before today counts as reached (index 1). A later date gives
                     // index 0.
                     if (dt1 <= dt2)
@@ -54,28 +50,22 @@ namespace HealthApp
 
                     // Dates two to four have the same on-or-before-today rule but leave their own
                     // text unchanged.
-                    DateTime d21 = DateTime.Parse(mskDateTwo.Text);
-                    DateTime d22 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt21 = p.ToDateTime(d21.Year, d21.Month, d21.Day, d21.Hour, d21.Minute, d21.Second, d21.Millisecond);
-                    DateTime dt22 = p.ToDateTime(d22.Year, d22.Month, d22.Day, d22.Hour, d22.Minute, d22.Second, d22.Millisecond);
+                    DateTime dt21 = ShamsiTextToDate(mskDateTwo.Text);
+                    DateTime dt22 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt21 <= dt22)
                         cmbStatus.SelectedIndex = 1;
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d31 = DateTime.Parse(mskDateThree.Text);
-                    DateTime d32 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt31 = p.ToDateTime(d31.Year, d31.Month, d31.Day, d31.Hour, d31.Minute, d31.Second, d31.Millisecond);
-                    DateTime dt32 = p.ToDateTime(d32.Year, d32.Month, d32.Day, d32.Hour, d32.Minute, d32.Second, d32.Millisecond);
+                    DateTime dt31 = ShamsiTextToDate(mskDateThree.Text);
+                    DateTime dt32 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt31 <= dt32)
                         cmbStatus.SelectedIndex = 1;
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d41 = DateTime.Parse(mskDateFour.Text);
-                    DateTime d42 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt41 = p.ToDateTime(d41.Year, d41.Month, d41.Day, d41.Hour, d41.Minute, d41.Second, d41.Millisecond);
-                    DateTime dt42 = p.ToDateTime(d42.Year, d42.Month, d42.Day, d42.Hour, d42.Minute, d42.Second, d42.Millisecond);
+                    DateTime dt41 = ShamsiTextToDate(mskDateFour.Text);
+                    DateTime dt42 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt41 <= dt42)
                         cmbStatus.SelectedIndex = 1;
                     else
@@ -96,11 +86,8 @@ namespace HealthApp
             {
                 if (mskDateThree.MaskCompleted)
                 {
-                    PersianCalendar p = new PersianCalendar();
-                    DateTime d1 = DateTime.Parse(mskDateOne.Text);
-                    DateTime d2 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt1 = p.ToDateTime(d1.Year, d1.Month, d1.Day, d1.Hour, d1.Minute, d1.Second, d1.Millisecond);
-                    DateTime dt2 = p.ToDateTime(d2.Year, d2.Month, d2.Day, d2.Hour, d2.Minute, d2.Second, d2.Millisecond);
+                    DateTime dt1 = ShamsiTextToDate(mskDateOne.Text);
+                    DateTime dt2 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt1 <= dt2)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -109,28 +96,22 @@ namespace HealthApp
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d21 = DateTime.Parse(mskDateTwo.Text);
-                    DateTime d22 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt21 = p.ToDateTime(d21.Year, d21.Month, d21.Day, d21.Hour, d21.Minute, d21.Second, d21.Millisecond);
-                    DateTime dt22 = p.ToDateTime(d22.Year, d22.Month, d22.Day, d22.Hour, d22.Minute, d22.Second, d22.Millisecond);
+                    DateTime dt21 = ShamsiTextToDate(mskDateTwo.Text);
+                    DateTime dt22 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt21 <= dt22)
                         cmbStatus.SelectedIndex = 1;
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d31 = DateTime.Parse(mskDateThree.Text);
-                    DateTime d32 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt31 = p.ToDateTime(d31.Year, d31.Month, d31.Day, d31.Hour, d31.Minute, d31.Second, d31.Millisecond);
-                    DateTime dt32 = p.ToDateTime(d32.Year, d32.Month, d32.Day, d32.Hour, d32.Minute, d32.Second, d32.Millisecond);
+                    DateTime dt31 = ShamsiTextToDate(mskDateThree.Text);
+                    DateTime dt32 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt31 <= dt32)
                         cmbStatus.SelectedIndex = 1;
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d41 = DateTime.Parse(mskDateFour.Text);
-                    DateTime d42 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt41 = p.ToDateTime(d41.Year, d41.Month, d41.Day, d41.Hour, d41.Minute, d41.Second, d41.Millisecond);
-                    DateTime dt42 = p.ToDateTime(d42.Year, d42.Month, d42.Day, d42.Hour, d42.Minute, d42.Second, d42.Millisecond);
+                    DateTime dt41 = ShamsiTextToDate(mskDateFour.Text);
+                    DateTime dt42 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt41 <= dt42)
                         cmbStatus.SelectedIndex = 1;
                     else
@@ -153,11 +134,8 @@ namespace HealthApp
             {
                 if (mskDateFour.MaskCompleted)
                 {
-                    PersianCalendar p = new PersianCalendar();
-                    DateTime d1 = DateTime.Parse(mskDateOne.Text);
-                    DateTime d2 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt1 = p.ToDateTime(d1.Year, d1.Month, d1.Day, d1.Hour, d1.Minute, d1.Second, d1.Millisecond);
-                    DateTime dt2 = p.ToDateTime(d2.Year, d2.Month, d2.Day, d2.Hour, d2.Minute, d2.Second, d2.Millisecond);
+                    DateTime dt1 = ShamsiTextToDate(mskDateOne.Text);
+                    DateTime dt2 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt1 <= dt2)
                     {
                         cmbStatus.SelectedIndex = 1;
@@ -166,28 +144,22 @@ namespace HealthApp
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d21 = DateTime.Parse(mskDateTwo.Text);
-                    DateTime d22 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt21 = p.ToDateTime(d21.Year, d21.Month, d21.Day, d21.Hour, d21.Minute, d21.Second, d21.Millisecond);
-                    DateTime dt22 = p.ToDateTime(d22.Year, d22.Month, d22.Day, d22.Hour, d22.Minute, d22.Second, d22.Millisecond);
+                    DateTime dt21 = ShamsiTextToDate(mskDateTwo.Text);
+                    DateTime dt22 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt21 <= dt22)
                         cmbStatus.SelectedIndex = 1;
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d31 = DateTime.Parse(mskDateThree.Text);
-                    DateTime d32 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt31 = p.ToDateTime(d31.Year, d31.Month, d31.Day, d31.Hour, d31.Minute, d31.Second, d31.Millisecond);
-                    DateTime dt32 = p.ToDateTime(d32.Year, d32.Month, d32.Day, d32.Hour, d32.Minute, d32.Second, d32.Millisecond);
+                    DateTime dt31 = ShamsiTextToDate(mskDateThree.Text);
+                    DateTime dt32 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt31 <= dt32)
                         cmbStatus.SelectedIndex = 1;
                     else
                         cmbStatus.SelectedIndex = 0;
 
-                    DateTime d41 = DateTime.Parse(mskDateFour.Text);
-                    DateTime d42 = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt41 = p.ToDateTime(d41.Year, d41.Month, d41.Day, d41.Hour, d41.Minute, d41.Second, d41.Millisecond);
-                    DateTime dt42 = p.ToDateTime(d42.Year, d42.Month, d42.Day, d42.Hour, d42.Minute, d42.Second, d42.Millisecond);
+                    DateTime dt41 = ShamsiTextToDate(mskDateFour.Text);
+                    DateTime dt42 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt41 <= dt42)
                         cmbStatus.SelectedIndex = 1;
                     else
@@ -206,11 +178,8 @@ namespace HealthApp
 
             try
             {
-                PersianCalendar p = new PersianCalendar();
-                DateTime d1 = DateTime.Parse(mskDateOne.Text);
-                DateTime d2 = DateTime.Parse(lblShamsiDate.Text);
-                DateTime dt1 = p.ToDateTime(d1.Year, d1.Month, d1.Day, d1.Hour, d1.Minute, d1.Second, d1.Millisecond);
-                DateTime dt2 = p.ToDateTime(d2.Year, d2.Month, d2.Day, d2.Hour, d2.Minute, d2.Second, d2.Millisecond);
+                DateTime dt1 = ShamsiTextToDate(mskDateOne.Text);
+                DateTime dt2 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (dt1 <= dt2)
                 {
                     cmbStatus.SelectedIndex = 1;
@@ -219,28 +188,22 @@ namespace HealthApp
                 else
                     cmbStatus.SelectedIndex = 0;
 
-                DateTime d21 = DateTime.Parse(mskDateTwo.Text);
-                DateTime d22 = DateTime.Parse(lblShamsiDate.Text);
-                DateTime dt21 = p.ToDateTime(d21.Year, d21.Month, d21.Day, d21.Hour, d21.Minute, d21.Second, d21.Millisecond);
-                DateTime dt22 = p.ToDateTime(d22.Year, d22.Month, d22.Day, d22.Hour, d22.Minute, d22.Second, d22.Millisecond);
+                DateTime dt21 = ShamsiTextToDate(mskDateTwo.Text);
+                DateTime dt22 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (dt21 <= dt22)
                     cmbStatus.SelectedIndex = 1;
                 else
                     cmbStatus.SelectedIndex = 0;
 
-                DateTime d31 = DateTime.Parse(mskDateThree.Text);
-                DateTime d32 = DateTime.Parse(lblShamsiDate.Text);
-                DateTime dt31 = p.ToDateTime(d31.Year, d31.Month, d31.Day, d31.Hour, d31.Minute, d31.Second, d31.Millisecond);
-                DateTime dt32 = p.ToDateTime(d32.Year, d32.Month, d32.Day, d32.Hour, d32.Minute, d32.Second, d32.Millisecond);
+                DateTime dt31 = ShamsiTextToDate(mskDateThree.Text);
+                DateTime dt32 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (dt31 <= dt32)
                     cmbStatus.SelectedIndex = 1;
                 else
                     cmbStatus.SelectedIndex = 0;
 
-                DateTime d41 = DateTime.Parse(mskDateFour.Text);
-                DateTime d42 = DateTime.Parse(lblShamsiDate.Text);
-                DateTime dt41 = p.ToDateTime(d41.Year, d41.Month, d41.Day, d41.Hour, d41.Minute, d41.Second, d41.Millisecond);
-                DateTime dt42 = p.ToDateTime(d42.Year, d42.Month, d42.Day, d42.Hour, d42.Minute, d42.Second, d42.Millisecond);
+                DateTime dt41 = ShamsiTextToDate(mskDateFour.Text);
+                DateTime dt42 = ShamsiTextToDate(lblShamsiDate.Text);
                 if (dt41 <= dt42)
                     cmbStatus.SelectedIndex = 1;
                 else
@@ -257,12 +220,12 @@ namespace HealthApp
         /// </summary>
         public void SelectNationalCodeRecord(string NationalCode)
         {
+            SqlDataReader dr = null;
             try
             {
                 // con must be closed on entry. Opening an open connection throws, and the empty
                 // catch then leaves every field as it was.
                 con.Open();
-                SqlDataReader dr = null;
                 SqlCommand cmd = new SqlCommand("select * from Customer where NationalCode=@NationalCode ", con);
                 cmd.Parameters.AddWithValue("@NationalCode", txtNationalCode.Text);
                 dr = cmd.ExecuteReader();
@@ -281,13 +244,19 @@ namespace HealthApp
                     SelectRbtnSexWithQuery(dr["Sex"].ToString());
 
                 }
-                // Reader and connection are closed only on the success path. After an exception
-                // they stay as they were.
+                // Reader and connection are closed here and again in finally, so an exception
+                // does not leave them open.
                 dr.Close();
                 con.Close();
             }
             catch (Exception)
             { }
+            finally
+            {
+                if (dr != null)
+                    dr.Close();
+                con.Close();
+            }
         }
 
 
