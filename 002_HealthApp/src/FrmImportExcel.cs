@@ -367,6 +367,7 @@ namespace HealthApp
                 dataTable.Rows.Add(row);
             }
             // Grouping needs a column named کدرهگیری. Only the self-control table has one.
+            if (!dataTable.Columns.Contains("کدرهگیری")) { MessageBox.Show("هیچ رکورد تکراری یافت نشد."); return; }
             var grouped = from r in dataTable.AsEnumerable()
                           group r by r.Field<string>("کدرهگیری") into g
                           where g.Count() > 1
@@ -419,15 +420,15 @@ namespace HealthApp
                     // Duplicates are removed only within this file, not against rows already in
                     // the Customer table. A key conflict raises a SqlException, which is shown as
                     // a message.
-                    bulkCopy.WriteToServer(distinctTable);
-                    con.Close();
+                    try { bulkCopy.WriteToServer(distinctTable); }
+                    finally { con.Close(); }
                     MessageBox.Show("انجام شد");
                 }
             }
             catch (Exception ex)
             {
-                // If WriteToServer throws, Close is skipped and the shared connection stays open.
-                // A later Open on it then fails.
+                // If WriteToServer throws, Close still runs, so the shared connection is closed
+                // before a later Open on it.
                 MessageBox.Show(ex.Message);
             }
         }
@@ -448,8 +449,8 @@ namespace HealthApp
                         .Select(g => g.First())
                         .CopyToDataTable<System.Data.DataRow>();
                     con.Open();
-                    bulkCopy.WriteToServer(distinctTable);
-                    con.Close();
+                    try { bulkCopy.WriteToServer(distinctTable); }
+                    finally { con.Close(); }
                     MessageBox.Show("انجام شد");
                 }
             }
@@ -478,8 +479,8 @@ namespace HealthApp
                         .Select(g => g.First())
                         .CopyToDataTable<System.Data.DataRow>();
                     con.Open();
-                    bulkCopy.WriteToServer(distinctTable);
-                    con.Close();
+                    try { bulkCopy.WriteToServer(distinctTable); }
+                    finally { con.Close(); }
                     MessageBox.Show("انجام شد");
                 }
 
@@ -557,6 +558,10 @@ namespace HealthApp
             catch (PathTooLongException)
             {
                 MessageBox.Show("مسیر انتخاب شده طولانی است");
+            }
+            catch (OleDbException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
 
         }

@@ -29,11 +29,18 @@ namespace System.Data.OleDb
         {
             if (string.IsNullOrEmpty(path)) throw new InvalidOperationException("The 'Data Source' of the connection string is empty.");
             if (!File.Exists(path)) throw new FileNotFoundException("Could not find file '" + path + "'.", path);
-            using (var stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (var reader = ExcelReaderFactory.CreateReader(stream))
+            try
             {
-                sheets = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
-                if (reader.ResultsCount > 0) do sheets[reader.Name] = Read(reader); while (reader.NextResult());
+                using (var stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (var reader = ExcelReaderFactory.CreateReader(stream))
+                {
+                    sheets = new Dictionary<string, DataTable>(StringComparer.OrdinalIgnoreCase);
+                    if (reader.ResultsCount > 0) do sheets[reader.Name] = Read(reader); while (reader.NextResult());
+                }
+            }
+            catch (Exception e)
+            {
+                throw new OleDbException("The Microsoft Access database engine cannot open or read the file '" + path + "'. " + e.Message, e);
             }
         }
 
