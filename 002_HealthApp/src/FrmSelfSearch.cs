@@ -53,15 +53,17 @@ namespace HealthApp
         {
             try
             {
-                dt.Clear();
+                DataTable fresh = new DataTable();
                 adp = new SqlDataAdapter("AllSelfControl", con);
                 adp.SelectCommand.CommandType = CommandType.StoredProcedure;
-                adp.Fill(dt);
+                adp.Fill(fresh);
+                dt.Clear();
+                dt.Merge(fresh);
                 // Rebinding causes the rows to be formatted again, so the due-date colouring is
                 // applied afresh.
                 DgvSelfSearch.DataSource = dt;
-                // Any failure here, such as a connection error or an empty result, is swallowed,
-                // and the grid keeps what it had.
+                // Any failure here, such as a connection error or an empty result, is swallowed.
+                // After a failed load the grid keeps what it had.
                 DgvSelfSearch.Rows[(DgvSelfSearch.RowCount - 1)].IsCurrent = true;
             }
             catch (Exception ex)
