@@ -214,10 +214,9 @@ namespace HealthApp
         public void CountAll()
         {
             // Any exception ends this method at the failing query. Boxes filled before it keep
-            // their new counts, the rest keep whatever they showed before, and no message is
-            // shown. Close sits inside the try, so it runs only when every query succeeds.
-            // Otherwise con stays open, and the next Open in any count method throws and is
-            // swallowed the same way.
+            // their new counts, the rest keep whatever they showed before, and the error message
+            // is shown. The catch also closes con, so the next Open in any count method can
+            // still succeed.
             try
             {
                 con.Open();
@@ -293,8 +292,10 @@ namespace HealthApp
                 con.Close();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -355,8 +356,10 @@ namespace HealthApp
                 con.Close();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -433,8 +436,10 @@ namespace HealthApp
 
                 con.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -518,8 +523,10 @@ namespace HealthApp
 
                 con.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
 
