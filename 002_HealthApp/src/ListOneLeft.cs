@@ -90,6 +90,12 @@ namespace HealthApp
             // so con stays closed between refreshes.
             adp.Fill(dt);
             DgvListOneLeft.DataSource = dt;
+            // The query only returns rows ending within the next 30 days, so every loaded row
+            // gets the "Y" mark here, including rows never scrolled into view.
+            foreach (GridViewRowInfo row in DgvListOneLeft.Rows)
+            {
+                row.Cells[22].Value = "Y";
+            }
             SelectLastRowsDataGrid();
         }
 
@@ -167,8 +173,8 @@ namespace HealthApp
                     dtp.Rows[i][16] = DgvListOneLeft.Rows[j].Cells[18].Value;
                     dtp.Rows[i][17] = DgvListOneLeft.Rows[j].Cells[19].Value;
                     dtp.Rows[i][18] = DgvListOneLeft.Rows[j].Cells[21].Value;
-                    // The hidden Color cell holds "Y" only after AlarmFullOne has formatted that
-                    // row. A row never formatted still holds null and goes to the report as "W".
+                    // The hidden Color cell holds "Y" once ShowAll or AlarmFullOne has marked that
+                    // row. A row never marked still holds null and goes to the report as "W".
                     dtp.Rows[i][19] = DgvListOneLeft.Rows[j].Cells[22].Value == null ? "W" : DgvListOneLeft.Rows[j].Cells[22].Value.ToString();
 
                     i += 1;
@@ -224,8 +230,8 @@ namespace HealthApp
                 e.RowElement.DrawFill = true;
                 e.RowElement.GradientStyle = GradientStyles.Solid;
                 e.RowElement.BackColor = Color.Yellow;
-                // Marks the data cell so the report's Color field reads "Y" for this row. The mark
-                // is written only when the row is formatted.
+                // Marks the data cell so the report's Color field reads "Y" for this row. ShowAll
+                // also writes the mark for every loaded row.
                 e.RowElement.RowInfo.Cells[22].Value = "Y";
             }
         }
