@@ -365,6 +365,7 @@ namespace HealthApp
             }
             catch (Exception)
             {
+                con.Close();
             }
 
         }
@@ -379,79 +380,85 @@ namespace HealthApp
             objCmd.CommandType = CommandType.StoredProcedure;
             objCmd.Connection = con;
             con.Open();
-            SqlDataReader objRd = objCmd.ExecuteReader();
-            if (objRd.Read())
+            try
             {
-                // The try covers only reading the Theme column. If that column is missing from the
-                // result, the style falls back to Office2007Blue. Errors from Open or
-                // ExecuteReader are not caught here and reach the caller.
-                try
+                SqlDataReader objRd = objCmd.ExecuteReader();
+                if (objRd.Read())
                 {
-                    switch (objRd["Theme"].ToString())
+                    // The try covers only reading the Theme column. If that column is missing from the
+                    // result, the style falls back to Office2007Blue. Errors from Open or
+                    // ExecuteReader are not caught here and reach the caller.
+                    try
                     {
-                        case "Office2007blue":
-                            styleManager1.ManagerStyle = eStyle.Office2007Blue;
-                            break;
+                        switch (objRd["Theme"].ToString())
+                        {
+                            case "Office2007blue":
+                                styleManager1.ManagerStyle = eStyle.Office2007Blue;
+                                break;
 
-                        case "Office2007silver":
-                            styleManager1.ManagerStyle = eStyle.Office2007Silver;
-                            break;
+                            case "Office2007silver":
+                                styleManager1.ManagerStyle = eStyle.Office2007Silver;
+                                break;
 
-                        case "Office2007black":
-                            styleManager1.ManagerStyle = eStyle.Office2007Black;
-                            break;
+                            case "Office2007black":
+                                styleManager1.ManagerStyle = eStyle.Office2007Black;
+                                break;
 
-                        case "Office2010blue":
-                            styleManager1.ManagerStyle = eStyle.Office2010Blue;
-                            break;
+                            case "Office2010blue":
+                                styleManager1.ManagerStyle = eStyle.Office2010Blue;
+                                break;
 
-                        case "Office2010silver":
-                            styleManager1.ManagerStyle = eStyle.Office2010Silver;
-                            break;
+                            case "Office2010silver":
+                                styleManager1.ManagerStyle = eStyle.Office2010Silver;
+                                break;
 
-                        case "Office2010black":
-                            styleManager1.ManagerStyle = eStyle.Office2010Black;
-                            break;
+                            case "Office2010black":
+                                styleManager1.ManagerStyle = eStyle.Office2010Black;
+                                break;
 
-                        case "Office2013":
-                            styleManager1.ManagerStyle = eStyle.Office2013;
-                            break;
-                        case "Office2016":
-                            styleManager1.ManagerStyle = eStyle.Office2016;
-                            break;
+                            case "Office2013":
+                                styleManager1.ManagerStyle = eStyle.Office2013;
+                                break;
+                            case "Office2016":
+                                styleManager1.ManagerStyle = eStyle.Office2016;
+                                break;
 
-                        case "Officemob2014":
-                            styleManager1.ManagerStyle = eStyle.OfficeMobile2014;
-                            break;
+                            case "Officemob2014":
+                                styleManager1.ManagerStyle = eStyle.OfficeMobile2014;
+                                break;
 
-                        case "Office2007VistaGlass":
-                            styleManager1.ManagerStyle = eStyle.Office2007VistaGlass;
-                            break;
+                            case "Office2007VistaGlass":
+                                styleManager1.ManagerStyle = eStyle.Office2007VistaGlass;
+                                break;
 
-                        case "VisualStudio2010Blue":
-                            styleManager1.ManagerStyle = eStyle.VisualStudio2010Blue;
-                            break;
+                            case "VisualStudio2010Blue":
+                                styleManager1.ManagerStyle = eStyle.VisualStudio2010Blue;
+                                break;
 
-                        case "VisualStudio2012Light":
-                            styleManager1.ManagerStyle = eStyle.VisualStudio2012Light;
-                            break;
+                            case "VisualStudio2012Light":
+                                styleManager1.ManagerStyle = eStyle.VisualStudio2012Light;
+                                break;
 
-                        case "VisualStudio2012Dark":
-                            styleManager1.ManagerStyle = eStyle.VisualStudio2012Dark;
-                            break;
+                            case "VisualStudio2012Dark":
+                                styleManager1.ManagerStyle = eStyle.VisualStudio2012Dark;
+                                break;
 
-                        case "Windows7":
-                            styleManager1.ManagerStyle = eStyle.Windows7Blue;
-                            break;
+                            case "Windows7":
+                                styleManager1.ManagerStyle = eStyle.Windows7Blue;
+                                break;
+                        }
+                    }
+                    catch
+                    {
+                        styleManager1.ManagerStyle = eStyle.Office2007Blue;
                     }
                 }
-                catch
-                {
-                    styleManager1.ManagerStyle = eStyle.Office2007Blue;
-                }
+                objRd.Close();
             }
-            objRd.Close();
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// Shows the office code and name from the first row of AllOfficeInfo. If there are no
@@ -479,6 +486,7 @@ namespace HealthApp
             }
             catch (Exception)
             {
+                con.Close();
             }
         }
         /// <summary>
@@ -492,30 +500,36 @@ namespace HealthApp
             objCmd.CommandType = CommandType.StoredProcedure;
             objCmd.Connection = con;
             con.Open();
-            SqlDataReader objRd = objCmd.ExecuteReader();
-            if (objRd.Read())
+            try
             {
-                switch (objRd["ClockStyle"].ToString())
+                SqlDataReader objRd = objCmd.ExecuteReader();
+                if (objRd.Read())
                 {
-                    case "Black":
-                        VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Black;
-                        break;
+                    switch (objRd["ClockStyle"].ToString())
+                    {
+                        case "Black":
+                            VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Black;
+                            break;
 
-                    case "Silver":
-                        VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Silver;
-                        break;
+                        case "Silver":
+                            VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Silver;
+                            break;
 
-                    case "Red":
-                        VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Red;
-                        break;
+                        case "Red":
+                            VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Red;
+                            break;
 
-                    case "Flower":
-                        VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Flower;
-                        break;
+                        case "Flower":
+                            VistaClock.Style = VistaClockPersian.Controls.VistaClock.VistaClockStyle.Flower;
+                            break;
+                    }
                 }
+                objRd.Close();
             }
-            objRd.Close();
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
 
         /// <summary>
@@ -530,38 +544,44 @@ namespace HealthApp
             objCmd.CommandType = CommandType.StoredProcedure;
             objCmd.Connection = con;
             con.Open();
-            SqlDataReader objRd = objCmd.ExecuteReader();
-            if (objRd.Read())
+            try
             {
-                switch (objRd["BGClock"].ToString())
+                SqlDataReader objRd = objCmd.ExecuteReader();
+                if (objRd.Read())
                 {
-                    case "پیش فرض":
-                        gpTime.ColorTable = ePanelColorTable.Default;
-                        break;
+                    switch (objRd["BGClock"].ToString())
+                    {
+                        case "پیش فرض":
+                            gpTime.ColorTable = ePanelColorTable.Default;
+                            break;
 
-                    case "سبز":
-                        gpTime.ColorTable = ePanelColorTable.Green;
-                        break;
+                        case "سبز":
+                            gpTime.ColorTable = ePanelColorTable.Green;
+                            break;
 
-                    case "قرمز":
-                        gpTime.ColorTable = ePanelColorTable.Red;
-                        break;
+                        case "قرمز":
+                            gpTime.ColorTable = ePanelColorTable.Red;
+                            break;
 
-                    case "زرد":
-                        gpTime.ColorTable = ePanelColorTable.Yellow;
-                        break;
+                        case "زرد":
+                            gpTime.ColorTable = ePanelColorTable.Yellow;
+                            break;
 
-                    case "نارنجی":
-                        gpTime.ColorTable = ePanelColorTable.Orange;
-                        break;
+                        case "نارنجی":
+                            gpTime.ColorTable = ePanelColorTable.Orange;
+                            break;
 
-                    case "بنفش":
-                        gpTime.ColorTable = ePanelColorTable.Magenta;
-                        break;
+                        case "بنفش":
+                            gpTime.ColorTable = ePanelColorTable.Magenta;
+                            break;
+                    }
                 }
+                objRd.Close();
             }
-            objRd.Close();
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// Same label-to-colour mapping as SetBGClock, applied to the digital time panel from the
@@ -573,38 +593,44 @@ namespace HealthApp
             objCmd.CommandType = CommandType.StoredProcedure;
             objCmd.Connection = con;
             con.Open();
-            SqlDataReader objRd = objCmd.ExecuteReader();
-            if (objRd.Read())
+            try
             {
-                switch (objRd["BGDigiTime"].ToString())
+                SqlDataReader objRd = objCmd.ExecuteReader();
+                if (objRd.Read())
                 {
-                    case "پیش فرض":
-                        gpDigiTime.ColorTable = ePanelColorTable.Default;
-                        break;
+                    switch (objRd["BGDigiTime"].ToString())
+                    {
+                        case "پیش فرض":
+                            gpDigiTime.ColorTable = ePanelColorTable.Default;
+                            break;
 
-                    case "سبز":
-                        gpDigiTime.ColorTable = ePanelColorTable.Green;
-                        break;
+                        case "سبز":
+                            gpDigiTime.ColorTable = ePanelColorTable.Green;
+                            break;
 
-                    case "قرمز":
-                        gpDigiTime.ColorTable = ePanelColorTable.Red;
-                        break;
+                        case "قرمز":
+                            gpDigiTime.ColorTable = ePanelColorTable.Red;
+                            break;
 
-                    case "زرد":
-                        gpDigiTime.ColorTable = ePanelColorTable.Yellow;
-                        break;
+                        case "زرد":
+                            gpDigiTime.ColorTable = ePanelColorTable.Yellow;
+                            break;
 
-                    case "نارنجی":
-                        gpDigiTime.ColorTable = ePanelColorTable.Orange;
-                        break;
+                        case "نارنجی":
+                            gpDigiTime.ColorTable = ePanelColorTable.Orange;
+                            break;
 
-                    case "بنفش":
-                        gpDigiTime.ColorTable = ePanelColorTable.Magenta;
-                        break;
+                        case "بنفش":
+                            gpDigiTime.ColorTable = ePanelColorTable.Magenta;
+                            break;
+                    }
                 }
+                objRd.Close();
             }
-            objRd.Close();
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// Same mapping, applied to the date panel from the BGDate column.
@@ -615,38 +641,44 @@ namespace HealthApp
             objCmd.CommandType = CommandType.StoredProcedure;
             objCmd.Connection = con;
             con.Open();
-            SqlDataReader objRd = objCmd.ExecuteReader();
-            if (objRd.Read())
+            try
             {
-                switch (objRd["BGDate"].ToString())
+                SqlDataReader objRd = objCmd.ExecuteReader();
+                if (objRd.Read())
                 {
-                    case "پیش فرض":
-                        gpDate.ColorTable = ePanelColorTable.Default;
-                        break;
+                    switch (objRd["BGDate"].ToString())
+                    {
+                        case "پیش فرض":
+                            gpDate.ColorTable = ePanelColorTable.Default;
+                            break;
 
-                    case "سبز":
-                        gpDate.ColorTable = ePanelColorTable.Green;
-                        break;
+                        case "سبز":
+                            gpDate.ColorTable = ePanelColorTable.Green;
+                            break;
 
-                    case "قرمز":
-                        gpDate.ColorTable = ePanelColorTable.Red;
-                        break;
+                        case "قرمز":
+                            gpDate.ColorTable = ePanelColorTable.Red;
+                            break;
 
-                    case "زرد":
-                        gpDate.ColorTable = ePanelColorTable.Yellow;
-                        break;
+                        case "زرد":
+                            gpDate.ColorTable = ePanelColorTable.Yellow;
+                            break;
 
-                    case "نارنجی":
-                        gpDate.ColorTable = ePanelColorTable.Orange;
-                        break;
+                        case "نارنجی":
+                            gpDate.ColorTable = ePanelColorTable.Orange;
+                            break;
 
-                    case "بنفش":
-                        gpDate.ColorTable = ePanelColorTable.Magenta;
-                        break;
+                        case "بنفش":
+                            gpDate.ColorTable = ePanelColorTable.Magenta;
+                            break;
+                    }
                 }
+                objRd.Close();
             }
-            objRd.Close();
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
         /// <summary>
         /// Same mapping, applied to the office info panel from the BGInfo column.
@@ -657,38 +689,44 @@ namespace HealthApp
             objCmd.CommandType = CommandType.StoredProcedure;
             objCmd.Connection = con;
             con.Open();
-            SqlDataReader objRd = objCmd.ExecuteReader();
-            if (objRd.Read())
+            try
             {
-                switch (objRd["BGInfo"].ToString())
+                SqlDataReader objRd = objCmd.ExecuteReader();
+                if (objRd.Read())
                 {
-                    case "پیش فرض":
-                        gpInfo.ColorTable = ePanelColorTable.Default;
-                        break;
+                    switch (objRd["BGInfo"].ToString())
+                    {
+                        case "پیش فرض":
+                            gpInfo.ColorTable = ePanelColorTable.Default;
+                            break;
 
-                    case "سبز":
-                        gpInfo.ColorTable = ePanelColorTable.Green;
-                        break;
+                        case "سبز":
+                            gpInfo.ColorTable = ePanelColorTable.Green;
+                            break;
 
-                    case "قرمز":
-                        gpInfo.ColorTable = ePanelColorTable.Red;
-                        break;
+                        case "قرمز":
+                            gpInfo.ColorTable = ePanelColorTable.Red;
+                            break;
 
-                    case "زرد":
-                        gpInfo.ColorTable = ePanelColorTable.Yellow;
-                        break;
+                        case "زرد":
+                            gpInfo.ColorTable = ePanelColorTable.Yellow;
+                            break;
 
-                    case "نارنجی":
-                        gpInfo.ColorTable = ePanelColorTable.Orange;
-                        break;
+                        case "نارنجی":
+                            gpInfo.ColorTable = ePanelColorTable.Orange;
+                            break;
 
-                    case "بنفش":
-                        gpInfo.ColorTable = ePanelColorTable.Magenta;
-                        break;
+                        case "بنفش":
+                            gpInfo.ColorTable = ePanelColorTable.Magenta;
+                            break;
+                    }
                 }
+                objRd.Close();
             }
-            objRd.Close();
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
     }
 }
