@@ -106,18 +106,24 @@ namespace UpdateOffline
                         {
                             scriptText = sr.ReadToEnd();
                         }
-                        scriptText = scriptText.Replace("use[" + _databaseName + "]", "use[" + _databasePath + "]");
+                        scriptText = scriptText.Replace("use[" + _databaseName + "]", "use[" + dbAttach + "]");
                         File.WriteAllText(file, scriptText);
                     }
                     Process proc = new Process();
                     ProcessStartInfo startInfo = new ProcessStartInfo();
                     startInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     startInfo.FileName = "cmd.exe";
-                    if (_instance == ".") startInfo.Arguments = "/C SQLCMD -d \"" + _databaseName + "\" -s . -i \"" + file + "\"";
-                    startInfo.Arguments = "/C SQLCMD -d \"" + _databaseName + "\" -S \"" + _instance + "\" -i \"" + file + "\"";
+                    string dbConnect = String.IsNullOrEmpty(dbAttach) ? _databaseName : dbAttach;
+                    if (_instance == ".") startInfo.Arguments = "/C SQLCMD -b -d \"" + dbConnect + "\" -s . -i \"" + file + "\"";
+                    startInfo.Arguments = "/C SQLCMD -b -d \"" + dbConnect + "\" -S \"" + _instance + "\" -i \"" + file + "\"";
                     proc.StartInfo = startInfo;
                     proc.Start();
                     proc.WaitForExit();
+                    if (proc.ExitCode != 0)
+                    {
+                        MessageBox.Show("خطا در اجرای اسکریپت پایگاه داده");
+                        return;
+                    }
                     File.Delete(file);
                 }
             }
@@ -208,7 +214,7 @@ namespace UpdateOffline
                     }
                     else
                     {
-                        Process.Start(file);
+                        Process.Start(file)?.WaitForExit();
                     }
                 }
 
@@ -251,8 +257,13 @@ namespace UpdateOffline
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     FileVersionInfo fver = System.Diagnostics.FileVersionInfo.GetVersionInfo(Application.StartupPath + "\\" + appName + ".exe");
-                    int curentVer = int.Parse(fver.ProductVersion.Replace(".", ""));
-                    int newVer = int.Parse(Path.GetFileNameWithoutExtension(openFileDialog.FileName));
+                    int curentVer;
+                    int newVer;
+                    if (!int.TryParse(fver.ProductVersion.Replace(".", ""), out curentVer) || !int.TryParse(Path.GetFileNameWithoutExtension(openFileDialog.FileName), out newVer))
+                    {
+                        MessageBox.Show("فایل بروزرسانی معتبر نیست");
+                        return;
+                    }
                     if (curentVer == newVer) MessageBox.Show("نسخه بروزرسانی با نسخه فعلی برابر است");
                     else if (newVer - curentVer > 1) MessageBox.Show("لطفا ابتدا نسخه بروزرسانی قبلی را انتخاب کنید ");
                     else if (newVer < curentVer) MessageBox.Show("نسخه بروزرسانی از نسخه فعلی پایین تر است");
