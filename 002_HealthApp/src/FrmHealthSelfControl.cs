@@ -276,12 +276,13 @@ namespace HealthApp
                             MessageBox.Show("رکوردی با این شناسه یافت نشد");
                         }
                     }
-                    // Close is only reached on success; if the query or the procedure throws, the
-                    // catch shows the message and the connection stays open for the next caller.
+                    // If the query or the procedure throws, the catch closes the connection and
+                    // shows the message.
                     con.Close();
                 }
                 catch (Exception ex)
                 {
+                    con.Close();
                     MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
                 }
             }
@@ -364,15 +365,12 @@ namespace HealthApp
 
                 try
                 {
-                    PersianCalendar pc = new PersianCalendar();
-                    // Both texts are Shamsi dates parsed as if Gregorian, then re-read through
-                    // PersianCalendar; the comparison only asks whether the start date equals
-                    // today's shown date. Any date that does not parse, such as an empty mask,
-                    // ends in the empty catch and the first due date is left unchanged.
-                    DateTime startDate = DateTime.Parse(mskStartDate.Text);
-                    DateTime lblShamsiDateObj = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt1 = pc.ToDateTime(startDate.Year, startDate.Month, startDate.Day, startDate.Hour, startDate.Minute, startDate.Second, startDate.Millisecond);
-                    DateTime dt2 = pc.ToDateTime(lblShamsiDateObj.Year, lblShamsiDateObj.Month, lblShamsiDateObj.Day, lblShamsiDateObj.Hour, lblShamsiDateObj.Minute, lblShamsiDateObj.Second, lblShamsiDateObj.Millisecond);
+                    // Both texts are read as Shamsi dates through PersianCalendar; the comparison
+                    // only asks whether the start date equals today's shown date. Any date that
+                    // does not parse, such as an empty mask, ends in the empty catch and the first
+                    // due date is left unchanged.
+                    DateTime dt1 = ShamsiTextToDate(mskStartDate.Text);
+                    DateTime dt2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                     // When the start date is today the first due date takes the current Shamsi
                     // date; otherwise the cash payment is due on the start date.
@@ -454,11 +452,8 @@ namespace HealthApp
                 // leaves it as it is.
                 try
                 {
-                    PersianCalendar pc = new PersianCalendar();
-                    DateTime startDate = DateTime.Parse(mskStartDate.Text);
-                    DateTime ShamsiDateObj = DateTime.Parse(lblShamsiDate.Text);
-                    DateTime dt1 = pc.ToDateTime(startDate.Year, startDate.Month, startDate.Day, startDate.Hour, startDate.Minute, startDate.Second, startDate.Millisecond);
-                    DateTime dt2 = pc.ToDateTime(ShamsiDateObj.Year, ShamsiDateObj.Month, ShamsiDateObj.Day, ShamsiDateObj.Hour, ShamsiDateObj.Minute, ShamsiDateObj.Second, ShamsiDateObj.Millisecond);
+                    DateTime dt1 = ShamsiTextToDate(mskStartDate.Text);
+                    DateTime dt2 = ShamsiTextToDate(lblShamsiDate.Text);
                     if (dt1 == dt2)
                     {
                         mskDateOne.Text = Gp20AppCode.DateTimes.MyDateTime.ShamsiDate();
