@@ -393,7 +393,7 @@ namespace HealthApp
                 lblCountDisable.Text = Convert.ToString(cmd1.ExecuteScalar());
                 con.Close();
             }
-            catch (Exception) { }
+            catch (Exception) { con.Close(); }
         }
         #endregion
         private void FrmHealthSelfControl_Load(object sender, EventArgs e)
