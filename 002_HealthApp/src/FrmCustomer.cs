@@ -88,6 +88,7 @@ namespace HealthApp
                     }
                     catch (Exception ex)
                     {
+                        con.Close();
                         MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
                     }
                 }
@@ -194,7 +195,7 @@ namespace HealthApp
             }
             catch (Exception)
             {
-
+                con.Close();
             }
         }
         public bool CheckDuplicateData()
@@ -288,8 +289,10 @@ namespace HealthApp
                 ClearAll();
                 ShowAll();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
         public void Edit()
@@ -314,9 +317,10 @@ namespace HealthApp
 
                 ShowAll();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
         private void Delete()
@@ -356,9 +360,10 @@ namespace HealthApp
                 con.Close();
                 ShowAll();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
         public void Print()
@@ -586,6 +591,7 @@ namespace HealthApp
             }
             catch (Exception)
             {
+                con.Close();
             }
         }
         #endregion
@@ -1131,7 +1137,9 @@ namespace HealthApp
                 con.Close();
             }
             catch (Exception)
-            { }
+            {
+                con.Close();
+            }
 
         }
         #endregion
