@@ -163,16 +163,17 @@ namespace HealthApp
                 // Only the name is normalised. The id goes in exactly as typed.
                 cmd.Parameters.AddWithValue("@FunctionalName", ConvertArabicToPersian(txtFunctionalName.Text));            
                 // Opened without a state check. If the connection is already open this throws, and
-                // the catch drops the insert.
+                // the catch closes it and shows the error.
                 con.Open();
                 cmd.ExecuteNonQuery();
                 con.Close();
                 ClearAll();
                 ShowAll();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -192,10 +193,10 @@ namespace HealthApp
                 MessageBox.Show("ویرایش انجام شد");
                 ShowAll();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
-
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -231,10 +232,10 @@ namespace HealthApp
                 con.Close();
                 ShowAll();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
-                
+                con.Close();
+                MessageBox.Show(ex.Message);
             }
             }
 
@@ -434,8 +435,8 @@ namespace HealthApp
                     }
                     catch (Exception ex)
                     {
+                        con.Close();
                         MessageBox.Show("خطا در اجرای عملیات: " + ex.Message);
-
                     }
                 }
             }
@@ -631,6 +632,7 @@ namespace HealthApp
             }
             catch (Exception)
             {
+                con.Close();
             }
         }
 
