@@ -383,6 +383,10 @@ namespace HealthApp.Tests
                 Ui.Get<RadRadioButton>(f, "rbCash").IsChecked = true;
                 Assert.Equal(new[] { "1404/01/10", Zero, Zero, Zero }, Dates());
                 Assert.False(C(f, "mskDateOne").Enabled || C(f, "cmbNumberInstallmentsPaid").Enabled);
+
+                // A Shamsi day that the Gregorian month of that number lacks still gives its end date.
+                C(f, "mskStartDate").Text = "1404/02/31";
+                Assert.Equal("1405/02/31", C(f, "mskEndDate").Text);
             });
         }
 

@@ -94,6 +94,8 @@ namespace HealthApp.Tests
             {
                 Assert.Empty(Load(form, path));
                 Assert.Equal(2, Ui.Get<RadGridView>(form, "DgvList").Rows.Count);
+                // Operators have no tracking code to group on.
+                Assert.Equal(new[] { "|هیچ رکورد تکراری یافت نشد." }, Ui.Run(() => Ui.Call(form, "BtnFindDuplicate_Click")));
                 Assert.Equal(new[] { "|انجام شد" }, Ui.Run(() => Ui.Call(form, "BtnSaveDB_Click")));
             });
             var saved = Db.Table("select * from Customer where NationalCode = @p0", national);
@@ -127,6 +129,11 @@ namespace HealthApp.Tests
                 // No file: the dialog cancelled leaves the path and the list as they were.
                 Ui.Run(() => Ui.Call(form, "BtnSelectFile_Click"), answer: DialogResult.Cancel);
                 Assert.Equal("", Ui.Get<RadTextBox>(form, "txtPath").Text);
+                // A file that is no workbook: the provider's error is shown and no sheet is listed.
+                string text = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                File.WriteAllText(text, "no workbook");
+                Assert.Single(Ui.Run(() => Ui.Call(form, "BtnSelectFile_Click"), file: text));
+                Assert.Empty(sheets.Items);
                 // A workbook with no sheet lists none, and saving with no sheet chosen saves nothing.
                 Assert.Empty(Ui.Run(() => Ui.Call(form, "BtnSelectFile_Click"), file: path));
                 Assert.Equal(path, Ui.Get<RadTextBox>(form, "txtPath").Text);

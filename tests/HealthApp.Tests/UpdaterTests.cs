@@ -210,6 +210,30 @@ namespace HealthApp.Tests
         }
 
         [Fact]
+        public void OfflineUpdateStopsWhenItsScriptFails()
+        {
+            Source("1.0.0.1", "x");
+            File.Delete(Dir + "/1001.zip");
+            Zip(Dir + "/1001.zip", "1001/Install/AddRow.sql", "insert into NoSuchTable (Code) values (1)\nGO\n", "1001/UpdaterFile" + Stamp + ".txt");
+            Allowance(5, 3);
+            Registry.CurrentUser.CreateSubKey(@"software\EVNOZA").SetValue("CheckInfo", "False");
+            try
+            {
+                var form = new UpdateOffline.frmUpdateOffline();
+                var seen = Job(form, f =>
+                {
+                    Ui.Call(f, "BtnSelectFile_Click");
+                    Ui.Call(f, "BtnUpdateOffline_Click");
+                }, () => !Ui.Get<Timer>(form, "timer1").Enabled, Dir + "/1001.zip");
+                Assert.Equal(new[] { "|خطا در اجرای اسکریپت پایگاه داده" }, seen);
+                Assert.Equal("False", CheckInfo());
+                Assert.Equal(3, Count());
+                Assert.Equal(0, EndRestartedHealthApp());
+            }
+            finally { Clean(); }
+        }
+
+        [Fact]
         public void OfflineUpdateRefusesTheInstalledVersion()
         {
             Source("1.0.0.0", "x");
@@ -219,6 +243,13 @@ namespace HealthApp.Tests
                 bool enabled = true;
                 var seen = Job(new UpdateOffline.frmUpdateOffline(), f => { Ui.Call(f, "BtnSelectFile_Click"); enabled = Ui.Get<Control>(f, "BtnUpdateOffline").Enabled; }, () => true, Dir + "/1000.zip");
                 Assert.Contains(seen, s => s.EndsWith("|نسخه بروزرسانی با نسخه فعلی برابر است"));
+                Assert.False(enabled);
+
+                // A file whose name is no version number is refused.
+                File.Copy(Dir + "/1000.zip", Dir + "/update.zip");
+                enabled = true;
+                seen = Job(new UpdateOffline.frmUpdateOffline(), f => { Ui.Call(f, "BtnSelectFile_Click"); enabled = Ui.Get<Control>(f, "BtnUpdateOffline").Enabled; }, () => true, Dir + "/update.zip");
+                Assert.Contains(seen, s => s.EndsWith("|فایل بروزرسانی معتبر نیست"));
                 Assert.False(enabled);
             }
             finally { Clean(); }
