@@ -97,7 +97,7 @@ namespace Telerik.WinControls.UI
         public bool DrawImage { get; set; } = true;
     }
 
-    /// <summary>Target of the TabItem using-alias in FrmHealthSelfControl.5.cs.</summary>
+    /// <summary>Target of the TabItem using-alias in FrmHealthSelfControl.KeysAndDates.cs.</summary>
     public class TabItem : LightVisualElement
     {
     }
