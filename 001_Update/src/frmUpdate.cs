@@ -213,8 +213,8 @@ namespace Update
                 {
                     string sourceFolder = directoryPath;
                     var updateFolder = Application.StartupPath;
-                    var fsiles = Directory.GetFiles(sourceFolder, "*", SearchOption.AllDirectories);
-                    Array.ForEach(fsiles, (originalFileLocation) =>
+                    var sourceFiles = Directory.GetFiles(sourceFolder, "*", SearchOption.AllDirectories);
+                    Array.ForEach(sourceFiles, (originalFileLocation) =>
                     {
                         FileInfo file = new FileInfo(originalFileLocation);
                         FileInfo destFile = new FileInfo(originalFileLocation.Replace(sourceFolder, updateFolder));

@@ -184,8 +184,8 @@ namespace HealthApp
                 SqlDataReader reader = null;
                 // Takes the row with the highest id, so the label shows the name with the largest
                 // code, not necessarily the latest edit.
-                SqlCommand commandmaxsalary = new SqlCommand("select top 1 * from Customer order by id desc", con);
-                reader = commandmaxsalary.ExecuteReader();
+                SqlCommand commandLastRecord = new SqlCommand("select top 1 * from Customer order by id desc", con);
+                reader = commandLastRecord.ExecuteReader();
                 while (reader.Read())
                 {
                     lblLastFullName.Text = reader["FullName"].ToString();

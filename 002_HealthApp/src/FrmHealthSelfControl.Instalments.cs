@@ -72,7 +72,7 @@ namespace HealthApp
                     if (mskDateOne.MaskCompleted)
                     {
                         // Substring positions 0, 5 and 8 assume the yyyy/MM/dd layout of the mask.
-                        var dtdtTime1 = adate.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)),
+                        var dtTime1 = adate.ToDateTime(Convert.ToInt32(mskDateOne.Text.Substring(0, 4)), Convert.ToInt32(mskDateOne.Text.Substring(5, 2)),
                             Convert.ToInt32(mskDateOne.Text.Substring(8, 2)), 0, 0, 0, 0);
 
                         if (cmbNumberInstallments.SelectedIndex == 0)
@@ -85,7 +85,7 @@ namespace HealthApp
 
                             mskDateThree.Text = "0000/00/00";
                             mskDateFour.Text = "0000/00/00";                          
-                            mskDateTwo.Text = GetShamsi(dtdtTime1.AddDays(90));
+                            mskDateTwo.Text = GetShamsi(dtTime1.AddDays(90));
                             #endregion
                         }
                         else if (cmbNumberInstallments.SelectedIndex == 1)
@@ -96,9 +96,9 @@ namespace HealthApp
                             mskDateThree.Enabled = true;
                             mskDateFour.Enabled = true;
 
-                            mskDateTwo.Text = GetShamsi(dtdtTime1.AddDays(30));
-                            mskDateThree.Text = GetShamsi(dtdtTime1.AddDays(60));
-                            mskDateFour.Text = GetShamsi(dtdtTime1.AddDays(90));
+                            mskDateTwo.Text = GetShamsi(dtTime1.AddDays(30));
+                            mskDateThree.Text = GetShamsi(dtTime1.AddDays(60));
+                            mskDateFour.Text = GetShamsi(dtTime1.AddDays(90));
                             #endregion
                         }
                     }

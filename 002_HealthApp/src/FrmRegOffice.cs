@@ -395,15 +395,15 @@ namespace HealthApp
                     {
                         con.Open();
 
-                        using (var readerxx = checkCommand.ExecuteReader())
+                        using (var reader = checkCommand.ExecuteReader())
                         {
-                            if (readerxx.Read())
+                            if (reader.Read())
                             {
-                                int isExecuted = Convert.ToInt32(readerxx["isExecuted"]);
+                                int isExecuted = Convert.ToInt32(reader["isExecuted"]);
                                 // The reader must be closed before the next command runs on the
                                 // same connection, because a connection allows only one open
                                 // reader at a time.
-                                readerxx.Close();
+                                reader.Close();
 
                                 if (isExecuted == 0)
                                 {
@@ -618,14 +618,14 @@ namespace HealthApp
                 {
                     MaxId = "0";                  
 
-                    long tempor = 1 + long.Parse(MaxId);
-                    txtid.Text = tempor.ToString();
+                    long id = 1 + long.Parse(MaxId);
+                    txtid.Text = id.ToString();
                 }
                 else
                 {                   
 
-                    long tempor = 1 + long.Parse(MaxId);
-                    txtid.Text = tempor.ToString();
+                    long id = 1 + long.Parse(MaxId);
+                    txtid.Text = id.ToString();
                 }
 
                 con.Close();

@@ -378,12 +378,12 @@ namespace HealthApp
         /// </summary>
         public DateTime Shamsi2Miladi(string _date)
         {
-            int yer = int.Parse(_date.Substring(0, 4));
+            int year = int.Parse(_date.Substring(0, 4));
             int mon = int.Parse(_date.Substring(5, 2));
             int day = int.Parse(_date.Substring(8, 2));
 
             System.Globalization.PersianCalendar prCal = new System.Globalization.PersianCalendar();
-            DateTime c = prCal.ToDateTime(yer, mon, day, 0, 0, 0, 0);
+            DateTime c = prCal.ToDateTime(year, mon, day, 0, 0, 0, 0);
             return c;
         }
         #endregion

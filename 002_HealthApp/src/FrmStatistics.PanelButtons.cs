@@ -11,7 +11,7 @@ namespace HealthApp
         // نام فعالیت
         private void BtnUpdateFunctionalName_Click(object sender, EventArgs e)
         {
-            CountFunionalName();
+            CountFunctionalName();
         }
 
         // انتخاب فعالیت
@@ -45,7 +45,7 @@ namespace HealthApp
         // بروزرسانی تعداد فعالیت
         private void BtnUpdateFunctionalNameDate_Click(object sender, EventArgs e)
         {
-            CountFunionalNameDate();
+            CountFunctionalNameDate();
         }
 
         // انتخاب فعالیت
@@ -75,7 +75,7 @@ namespace HealthApp
         // بروزرسانی تعداد فعالیت
         private void BtnUpdateFunctionalNameTypeDate_Click(object sender, EventArgs e)
         {
-            CountFunionalNameTypeDate();
+            CountFunctionalNameTypeDate();
         }
         #endregion
 

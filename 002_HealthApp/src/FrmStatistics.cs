@@ -171,8 +171,8 @@ namespace HealthApp
         ListFunctionalName ListFunctionalName = new ListFunctionalName();
         ListTypeTradeUnion ListTypeTradeUnion = new ListTypeTradeUnion();
         /// <summary>
-        /// Writes one name into all three title boxes. CountFunionalName, CountFunionalNameDate and
-        /// CountFunionalNameTypeDate all read txtFunctionalName, so after this call all three
+        /// Writes one name into all three title boxes. CountFunctionalName, CountFunctionalNameDate and
+        /// CountFunctionalNameTypeDate all read txtFunctionalName, so after this call all three
         /// panels show and use the same title.
         /// </summary>
         public void GetFunctionalName(string name)
@@ -308,7 +308,7 @@ namespace HealthApp
         /// An empty box matches only rows holding an empty string, and a NULL FunctionalName never
         /// matches, so such rows are counted in CountAll but never here.
         /// </summary>
-        void CountFunionalName()
+        void CountFunctionalName()
         {
             try
             {
@@ -369,7 +369,7 @@ namespace HealthApp
         /// filters on the name its own box shows only while GetFunctionalName keeps the boxes
         /// equal.
         /// </summary>
-        void CountFunionalNameDate()
+        void CountFunctionalNameDate()
         {
             try
             {
@@ -450,7 +450,7 @@ namespace HealthApp
         /// mskDateOneSearchType and mskDateTwoSearchType, but the title still comes from
         /// txtFunctionalName. An empty union box matches only rows with an empty TypeTradeUnion.
         /// </summary>
-        void CountFunionalNameTypeDate()
+        void CountFunctionalNameTypeDate()
         {
             try
             {

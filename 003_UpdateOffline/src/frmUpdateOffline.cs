@@ -257,22 +257,22 @@ namespace UpdateOffline
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     FileVersionInfo fver = System.Diagnostics.FileVersionInfo.GetVersionInfo(Application.StartupPath + "\\" + appName + ".exe");
-                    int curentVer;
+                    int currentVer;
                     int newVer;
-                    if (!int.TryParse(fver.ProductVersion.Replace(".", ""), out curentVer) || !int.TryParse(Path.GetFileNameWithoutExtension(openFileDialog.FileName), out newVer))
+                    if (!int.TryParse(fver.ProductVersion.Replace(".", ""), out currentVer) || !int.TryParse(Path.GetFileNameWithoutExtension(openFileDialog.FileName), out newVer))
                     {
                         MessageBox.Show("فایل بروزرسانی معتبر نیست");
                         return;
                     }
-                    if (curentVer == newVer) MessageBox.Show("نسخه بروزرسانی با نسخه فعلی برابر است");
-                    else if (newVer - curentVer > 1) MessageBox.Show("لطفا ابتدا نسخه بروزرسانی قبلی را انتخاب کنید ");
-                    else if (newVer < curentVer) MessageBox.Show("نسخه بروزرسانی از نسخه فعلی پایین تر است");
+                    if (currentVer == newVer) MessageBox.Show("نسخه بروزرسانی با نسخه فعلی برابر است");
+                    else if (newVer - currentVer > 1) MessageBox.Show("لطفا ابتدا نسخه بروزرسانی قبلی را انتخاب کنید ");
+                    else if (newVer < currentVer) MessageBox.Show("نسخه بروزرسانی از نسخه فعلی پایین تر است");
                     else
                     {
                         _updateVer = newVer.ToString();
                         txtSelectUpdateFile.Text = openFileDialog.FileName;
                         BtnUpdateOffline.Enabled = true;
-                        lblCurentVer.Text = Regex.Replace(curentVer.ToString(), "(?<=.)(?!$)", ".");
+                        lblCurentVer.Text = Regex.Replace(currentVer.ToString(), "(?<=.)(?!$)", ".");
                         lblNewVer.Text = Regex.Replace(newVer.ToString(), "(?<=.)(?!$)", ".");
                     }
                 }
