@@ -371,11 +371,10 @@ namespace HealthApp
                         mskDateFour.Text = GetShamsi(date2.AddDays(90));
                     }
                     //تاریخ یک
-                    var myDateEnd = date2;
                     var myDateAsk = ShamsiTextToDate(lblShamsiDate.Text);
                     // Status index 1 means the due date is today or already past. Index 0 means it
                     // is still ahead.
-                    if (myDateEnd <= myDateAsk)
+                    if (date2 <= myDateAsk)
                     {
                         cmbStatus.SelectedIndex = 1;
                         // Writing mskDateOne from inside its own TextChanged raises this handler

@@ -282,7 +282,7 @@ namespace HealthApp
                     dt.Rows[i][19] = DgvSelfControl.Rows[a].Cells[22].Value;
                     // When the colour cell is empty, the value "W" is used so the Color column
                     // always holds text.
-                    dt.Rows[i][20] = DgvSelfControl.Rows[a].Cells[23].Value == null ? "W".ToString() : DgvSelfControl.Rows[a].Cells[23].Value.ToString();
+                    dt.Rows[i][20] = DgvSelfControl.Rows[a].Cells[23].Value == null ? "W" : DgvSelfControl.Rows[a].Cells[23].Value.ToString();
                     i++;
                 }
             }
@@ -370,7 +370,7 @@ namespace HealthApp
                     dt.Rows[i][19] = DgvSelfControl.Rows[a].Cells[21].Value;
                     dt.Rows[i][20] = DgvSelfControl.Rows[a].Cells[22].Value;
                     // Colour falls back to "W" when the cell is null, as in the summary report.
-                    dt.Rows[i][21] = DgvSelfControl.Rows[a].Cells[23].Value == null ? "W".ToString() : DgvSelfControl.Rows[a].Cells[23].Value.ToString();
+                    dt.Rows[i][21] = DgvSelfControl.Rows[a].Cells[23].Value == null ? "W" : DgvSelfControl.Rows[a].Cells[23].Value.ToString();
                     i++;
                 }
             }
@@ -451,7 +451,7 @@ namespace HealthApp
                     dt.Rows[i][18] = DgvSelfControl.Rows[a].Cells[19].Value;
                     dt.Rows[i][19] = DgvSelfControl.Rows[a].Cells[21].Value;
                     dt.Rows[i][20] = DgvSelfControl.Rows[a].Cells[22].Value;
-                    dt.Rows[i][21] = DgvSelfControl.Rows[a].Cells[23].Value == null ? "W".ToString() : DgvSelfControl.Rows[a].Cells[23].Value.ToString();
+                    dt.Rows[i][21] = DgvSelfControl.Rows[a].Cells[23].Value == null ? "W" : DgvSelfControl.Rows[a].Cells[23].Value.ToString();
                     i++;
                 }
             }

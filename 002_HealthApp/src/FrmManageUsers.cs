@@ -389,7 +389,7 @@ namespace HealthApp
                 
                 try
                 {
-                    DgvManageUsers.Rows[i].Cells[2].Value = aes.DecryptText(DgvManageUsers.Rows[i].Cells[2].Value.ToString(), key, _iv).ToString();
+                    DgvManageUsers.Rows[i].Cells[2].Value = aes.DecryptText(DgvManageUsers.Rows[i].Cells[2].Value.ToString(), key, _iv);
                 }
                 catch(Exception ex)
                 { }
@@ -403,7 +403,7 @@ namespace HealthApp
         {
             string Noss = DgvManageUsers.CurrentRow.Cells[0].Value.ToString();
             txtUserNames.Text = DgvManageUsers.CurrentRow.Cells[1].Value.ToString();
-            txtPassword.Text = aes.DecryptText(DgvManageUsers.CurrentRow.Cells[2].Value.ToString(), key, _iv).ToString();
+            txtPassword.Text = aes.DecryptText(DgvManageUsers.CurrentRow.Cells[2].Value.ToString(), key, _iv);
             txtNationalCode.Text = DgvManageUsers.CurrentRow.Cells[3].Value.ToString();
             txtMobile.Text = DgvManageUsers.CurrentRow.Cells[4].Value.ToString();
             cmbStatus.Text = DgvManageUsers.CurrentRow.Cells[5].Value.ToString();
