@@ -360,7 +360,7 @@ namespace HealthApp
 
         /// <summary>
         /// The company's site, in the browser of this machine. Mono 6 no longer hands a link to
-        /// xdg-open by itself (mono/mono#19836), so there the link goes to xdg-open directly.
+        /// xdg-open by itself, so there the link goes to xdg-open directly.
         /// </summary>
         private void BtnCompanyLink_Click(object sender, EventArgs e)
         {
