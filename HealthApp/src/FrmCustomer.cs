@@ -142,8 +142,10 @@ namespace HealthApp
         }
         private void ReturnsAll()
         {
-            // Copies the current grid row into the edit boxes. The row must be non-null, and every
-            // cell must have a value, or ToString throws.
+            // Copies the current grid row into the edit boxes; with no current row nothing is copied.
+            // Every cell must have a value, or ToString throws.
+            if (DgvCustomer.CurrentRow == null)
+                return;
             txtid.Text = DgvCustomer.CurrentRow.Cells[1].Value.ToString();
             txtFullName.Text = DgvCustomer.CurrentRow.Cells[2].Value.ToString();
             txtNationalCode.Text = DgvCustomer.CurrentRow.Cells[3].Value.ToString();
@@ -646,8 +648,9 @@ namespace HealthApp
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         private void BtnEdit_Click(object sender, EventArgs e)
@@ -895,8 +898,8 @@ namespace HealthApp
                     }
                     ShowAll();
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                { MessageBox.Show(ex.Message); }
             }
             if (e.KeyCode == Keys.F2)
             {
@@ -918,9 +921,8 @@ namespace HealthApp
                 }
                 ShowAll();
             }
-            // The Delete key acts on the form regardless of which control has focus, since
-            // KeyPreview routes it here first.
-            if (e.KeyCode == Keys.Delete)
+            // KeyPreview routes the Delete key here first; in a text box it only edits the text.
+            if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 Delete();
                 ShowAll();

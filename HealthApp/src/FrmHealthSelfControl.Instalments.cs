@@ -111,8 +111,8 @@ namespace HealthApp
             #endregion
         }
         /// <summary>
-        /// Sets the start date to today when it is empty or for cash payment, sets the end date one
-        /// year on, and then fills the installment dates the same way as the other handlers.
+        /// Sets the start date to today and the end date one year on, and then fills the
+        /// installment dates the same way as the other handlers.
         /// </summary>
         private void btnStartDateNow_Click(object sender, EventArgs e)
         {
@@ -163,6 +163,10 @@ namespace HealthApp
                     var time2 = ShamsiTextToDate(lblShamsiDate.Text);
 
                     mskStartDate.Text = Gp20AppCode.DateTimes.MyDateTime.ShamsiDate();
+                    if (mskStartDate.Text.Length == 10)
+                    {
+                        mskEndDate.Text = (Convert.ToInt32(mskStartDate.Text.Substring(0, 4)) + 1).ToString("0000") + mskStartDate.Text.Substring(4);
+                    }
 
                     if (time1 == time2)
                     {

@@ -190,8 +190,8 @@ namespace HealthApp
             }
 
             // Delete runs without any confirmation step shown here. The grid and counters are then
-            // refreshed.
-            if (e.KeyCode == Keys.Delete)
+            // refreshed. In a text box the key only edits the text.
+            if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 Delete();
                 ShowAll();

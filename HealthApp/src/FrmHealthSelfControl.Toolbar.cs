@@ -496,7 +496,7 @@ namespace HealthApp
                 // The grid is reloaded even when validation fails or a duplicate is found.
                 ShowAll();
             }
-            catch (Exception) {}
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         private void BtnEdit_Click(object sender, EventArgs e)
         {

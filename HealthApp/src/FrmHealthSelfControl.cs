@@ -523,6 +523,8 @@ namespace HealthApp
         /// </summary>
         private void ReturnsAll()
         {
+            if (DgvSelfControl.CurrentRow == null)
+                return;
             txtCode.Text = DgvSelfControl.CurrentRow.Cells[1].Value.ToString();
             txtTypeTradeUnion.Text = DgvSelfControl.CurrentRow.Cells[2].Value.ToString();
             txtTradeUnionName.Text = DgvSelfControl.CurrentRow.Cells[3].Value.ToString();

@@ -62,8 +62,10 @@ namespace HealthApp
         }
         void ReturnsAll()
         {
-            // Cell 0 is the Col1 checkbox, cell 1 is id and cell 2 is FunctionalName. This throws
-            // when there is no current row.
+            // Cell 0 is the Col1 checkbox, cell 1 is id and cell 2 is FunctionalName. With no
+            // current row nothing is copied.
+            if (DgvRegOffice.CurrentRow == null)
+                return;
             txtid.Text = DgvRegOffice.CurrentRow.Cells[1].Value.ToString();       
             txtFunctionalName.Text = DgvRegOffice.CurrentRow.Cells[2].Value.ToString();                                                         
         }     
@@ -485,9 +487,9 @@ namespace HealthApp
                 }
                 ShowAll();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
             
         }
@@ -685,9 +687,9 @@ namespace HealthApp
                     }
                     ShowAll();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
             }
 
@@ -712,7 +714,7 @@ namespace HealthApp
                 ShowAll();
             }
 
-            if (e.KeyCode == Keys.Delete)
+            if (e.KeyCode == Keys.Delete && !(ActiveControl is TextBoxBase))
             {
                 Delete();
                 ShowAll();

@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -49,6 +51,15 @@ namespace HealthApp.Tests
                 job(form);
             }
             finally { form.Close(); form.Dispose(); }
+        }
+
+        /// <summary>Runs a handler while the form's connection points at a port where no database answers.</summary>
+        internal static List<string> WithoutDatabase(Form f, string handler)
+        {
+            var con = Ui.Get<SqlConnection>(f, "con");
+            con.ConnectionString = new SqlConnectionStringBuilder(Connection.con) { DataSource = "127.0.0.1,1", ConnectTimeout = 1 }.ConnectionString;
+            try { return Ui.Run(() => Ui.Call(f, handler)); }
+            finally { con.ConnectionString = Connection.con; }
         }
 
         static TextBox Box(Form f, string name) => Ui.Get<TextBox>(f, name);
@@ -139,6 +150,12 @@ namespace HealthApp.Tests
                 DataRow row = Db.Table("select * from Customer where NationalCode=@p0", code).Rows[0];
                 Assert.Equal("ویرایش " + code, row["FullName"]);
                 Assert.Equal("زن", row["Sex"]);
+
+                // A search that finds nothing leaves no row for a double click to load.
+                Box(f, "txtNationalCodeSearch").Text = Unique();
+                Ui.Call(f, "BtnNationalCodeSearch_Click");
+                Ui.Call(f, "DgvCustomer_MouseDoubleClick", Grid(f), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Assert.Equal("", Box(f, "txtFullName").Text);
             });
         }
 
@@ -149,6 +166,12 @@ namespace HealthApp.Tests
             OnForm<FrmCustomer>(f =>
             {
                 Func<string> left = () => string.Join(",", Db.Table("select NationalCode from Customer where NationalCode in (@p0, @p1, @p2) order by NationalCode", one, two, kept).Rows.Cast<DataRow>().Select(r => r[0]));
+                // Delete typed in a text box edits the text and deletes no record.
+                Tick(f, 3, one);
+                f.ActiveControl = Box(f, "txtFullName");
+                Assert.Empty(Ui.Run(() => Ui.Call(f, "FrmCustomer_KeyDown", f, new KeyEventArgs(Keys.Delete))));
+                Assert.Equal(one + "," + two + "," + kept, left());
+
                 Tick(f, 3, one);
                 Tick(f, 3, two);
                 Ui.Run(() => Ui.Call(f, "BtnDelete_Click"), DialogResult.No);
@@ -249,6 +272,9 @@ namespace HealthApp.Tests
                 FillCustomer(f, taken, "دیگری " + taken);
                 Assert.Contains("|کد ملی وارد شده تکراری است", Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
                 Assert.Equal("متصدی " + taken, Db.Table("select * from Customer where NationalCode=@p0", taken).Rows.Cast<DataRow>().Single()["FullName"]);
+
+                // A database that fails during the add shows its error.
+                Assert.NotEmpty(WithoutDatabase(f, "BtnAdd_Click"));
             });
         }
 
@@ -274,6 +300,10 @@ namespace HealthApp.Tests
                 Assert.Empty(Ui.Run(() => Ui.Call(f, "BtnAdd_Click")));
                 Assert.Equal("مرکز " + code, Db.Table("select FunctionalName from RegOffice where id=@p0", int.Parse(id)).Rows[0][0]);
                 Assert.NotNull(Row(f, 1, id));
+
+                Box(f, "txtid").Text = id;
+                Box(f, "txtFunctionalName").Text = "مرکز " + Unique();
+                Assert.NotEmpty(WithoutDatabase(f, "BtnAdd_Click"));
             });
         }
 
@@ -289,6 +319,12 @@ namespace HealthApp.Tests
                 Box(f, "txtFunctionalName").Text = "ويرايش " + id;
                 Assert.Contains("|ویرایش انجام شد", Ui.Run(() => Ui.Call(f, "BtnEdit_Click")));
                 Assert.Equal("ویرایش " + id, Db.Table("select FunctionalName from RegOffice where id=@p0", id).Rows[0][0]);
+
+                Ui.Get<CommandBarDropDownList>(f, "cmbSearch").Text = "نام مرکز کاربردی";
+                Ui.Get<CommandBarTextBox>(f, "txtSearch").Text = Unique();
+                Ui.Call(f, "FrmRegOffice_KeyDown", f, new KeyEventArgs(Keys.F4));
+                Ui.Call(f, "DgvRegOffice_MouseDoubleClick", Grid(f), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Assert.Equal("", Box(f, "txtFunctionalName").Text);
             });
         }
 
@@ -298,6 +334,11 @@ namespace HealthApp.Tests
             int one = Office("حذف " + Unique()), two = Office("حذف " + Unique()), kept = Office("ماند " + Unique());
             OnForm<FrmRegOffice>(f =>
             {
+                Tick(f, 1, one);
+                f.ActiveControl = Box(f, "txtFunctionalName");
+                Assert.Empty(Ui.Run(() => Ui.Call(f, "FrmRegOffice_KeyDown", f, new KeyEventArgs(Keys.Delete))));
+                Assert.NotNull(Row(f, 1, one));
+
                 Tick(f, 1, one);
                 Tick(f, 1, two);
                 Assert.Contains("|حذف شد", Ui.Run(() => Ui.Call(f, "BtnDelete_Click")));

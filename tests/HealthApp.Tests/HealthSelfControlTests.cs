@@ -143,6 +143,10 @@ namespace HealthApp.Tests
                 Ui.Run(() => Ui.Call(f, "BtnAdd_Click"));
                 Assert.Null(Record(tc));
                 Assert.NotEmpty(ep.GetError(C(f, "mskDateTwo")));
+
+                // A database that fails during the add shows its error.
+                Ui.Get<RadRadioButton>(f, "rbCash").IsChecked = true;
+                Assert.NotEmpty(CustomerOfficeTests.WithoutDatabase(f, "BtnAdd_Click"));
             });
         }
 
@@ -160,6 +164,12 @@ namespace HealthApp.Tests
                 Assert.Equal("نام " + other, Record(other)["FullName"]);
                 Assert.Contains("FullName=N'رضا " + tc + "'", Assert.Single(Log(tc)));
                 Assert.Empty(Log(other));
+
+                // A search that finds nothing leaves no row for a double click to load.
+                C(f, "txtNationalCodeSearch").Text = Unique();
+                Ui.Call(f, "btnNationalCodeSearch_Click");
+                Ui.Call(f, "DgvSelfControl_MouseDoubleClick", Grid(f), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Assert.Equal("", C(f, "txtFullName").Text);
             });
         }
 
@@ -173,6 +183,12 @@ namespace HealthApp.Tests
                 Ui.Run(() => Ui.Call(f, "BtnDelete_Click"), DialogResult.No);
                 Assert.NotNull(Record(a));
                 Assert.Empty(Log(a));
+
+                // Delete typed in a text box edits the text and deletes no record.
+                Row(f, a).Cells["Col1"].Value = true;
+                f.ActiveControl = C(f, "txtFullName");
+                Assert.Empty(Ui.Run(() => Ui.Call(f, "FrmHealthSelfControl_KeyDown", f, new KeyEventArgs(Keys.Delete))));
+                Assert.NotNull(Record(a));
 
                 Row(f, a).Cells["Col1"].Value = true;
                 Row(f, b).Cells["Col1"].Value = true;
@@ -387,6 +403,11 @@ namespace HealthApp.Tests
                 // A Shamsi day that the Gregorian month of that number lacks still gives its end date.
                 C(f, "mskStartDate").Text = "1404/02/31";
                 Assert.Equal("1405/02/31", C(f, "mskEndDate").Text);
+
+                // "Now" over a typed start date moves the end date to a year from today as well.
+                Ui.Get<RadRadioButton>(f, "rbInstallments").IsChecked = true;
+                Ui.Call(f, "btnStartDateNow_Click");
+                Assert.Equal(new[] { Shamsi(0), NextYear(Shamsi(0)), Shamsi(0) }, new[] { C(f, "mskStartDate").Text, C(f, "mskEndDate").Text, C(f, "mskDateOne").Text });
             });
         }
 
