@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -51,15 +49,6 @@ namespace HealthApp.Tests
                 job(form);
             }
             finally { form.Close(); form.Dispose(); }
-        }
-
-        /// <summary>Runs a handler while the form's connection points at a port where no database answers.</summary>
-        internal static List<string> WithoutDatabase(Form f, string handler)
-        {
-            var con = Ui.Get<SqlConnection>(f, "con");
-            con.ConnectionString = new SqlConnectionStringBuilder(Connection.con) { DataSource = "127.0.0.1,1", ConnectTimeout = 1 }.ConnectionString;
-            try { return Ui.Run(() => Ui.Call(f, handler)); }
-            finally { con.ConnectionString = Connection.con; }
         }
 
         static TextBox Box(Form f, string name) => Ui.Get<TextBox>(f, name);
@@ -274,7 +263,7 @@ namespace HealthApp.Tests
                 Assert.Equal("متصدی " + taken, Db.Table("select * from Customer where NationalCode=@p0", taken).Rows.Cast<DataRow>().Single()["FullName"]);
 
                 // A database that fails during the add shows its error.
-                Assert.NotEmpty(WithoutDatabase(f, "BtnAdd_Click"));
+                Assert.NotEmpty(Ui.WithoutDatabase(f, "BtnAdd_Click"));
             });
         }
 
@@ -303,7 +292,7 @@ namespace HealthApp.Tests
 
                 Box(f, "txtid").Text = id;
                 Box(f, "txtFunctionalName").Text = "مرکز " + Unique();
-                Assert.NotEmpty(WithoutDatabase(f, "BtnAdd_Click"));
+                Assert.NotEmpty(Ui.WithoutDatabase(f, "BtnAdd_Click"));
             });
         }
 

@@ -146,7 +146,7 @@ namespace HealthApp.Tests
 
                 // A database that fails during the add shows its error.
                 Ui.Get<RadRadioButton>(f, "rbCash").IsChecked = true;
-                Assert.NotEmpty(CustomerOfficeTests.WithoutDatabase(f, "BtnAdd_Click"));
+                Assert.NotEmpty(Ui.WithoutDatabase(f, "BtnAdd_Click"));
             });
         }
 

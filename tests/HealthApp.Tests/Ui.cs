@@ -100,6 +100,15 @@ namespace HealthApp.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Runs a handler while the form's connection points at a port where no database answers.</summary>
+        public static List<string> WithoutDatabase(Form f, string handler)
+        {
+            var con = Get<SqlConnection>(f, "con");
+            con.ConnectionString = new SqlConnectionStringBuilder(Connection.con) { DataSource = "127.0.0.1,1", ConnectTimeout = 1 }.ConnectionString;
+            try { return Run(() => Call(f, handler)); }
+            finally { con.ConnectionString = Connection.con; }
+        }
+
         static IEnumerable<Control> All(Control c)
         {
             foreach (Control x in c.Controls) { yield return x; foreach (var y in All(x)) yield return y; }
